@@ -1,0 +1,329 @@
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Data;
+using System.Linq.Expressions;
+
+namespace EVTAVIA
+{
+	/// <summary>
+	/// Maps dbo.CheckBIllData. No member is marked IsPrimaryKey, so LINQ to SQL refuses to insert,
+	/// update or delete these rows through the DataContext. They can only be read through queries.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CheckBIllData")]
+	public class CheckBIllData
+	{
+		
+		private int _id;
+		
+		private string _corpid;
+		
+		private string _guid;
+		
+		private string _dbname;
+		
+		private string _operatorid;
+		
+		private string _auditingstep;
+		
+		private string _billnumberid;
+		
+		private string _billindextype;
+		
+		private string _billtype;
+
+		private string _stypeid;
+
+		private string _dtypeid;
+
+		private string _etypeid;
+
+		private string _dealbtypeid;
+		
+		private string _result;
+		
+		private string _billcode;
+		
+		private string _audtype;
+		
+		/// <summary>
+		/// LINQ to SQL builds each row through this parameterless constructor, then writes straight
+		/// into the fields named in Storage, bypassing the setters.
+		/// </summary>
+		public CheckBIllData()
+		{
+		}
+		
+		/// <summary>
+		/// The database assigns this identity. IsDbGenerated keeps any value set here out of an
+		/// INSERT, and AutoSync.Always copies the generated value back after a submit.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		public int id
+		{
+			get
+			{
+				return this._id;
+			}
+			set
+			{
+				if ((this._id != value))
+				{
+					this._id = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Every text column here is VarChar rather than NVarChar. Characters outside the database
+		/// code page do not survive the round trip, and SQL Server rejects values over 500
+		/// characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_corpid", DbType="VarChar(500)")]
+		public string corpid
+		{
+			get
+			{
+				return this._corpid;
+			}
+			set
+			{
+				// String != compares by value, so assigning an equal string leaves the field
+				// untouched.
+				if ((this._corpid != value))
+				{
+					this._corpid = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The guid is held as text, so matching follows the column collation rather than GUID
+		/// equality. Upper and lower case spellings of one GUID match only under a case-insensitive
+		/// collation.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_guid", DbType="VarChar(500)")]
+		public string guid
+		{
+			get
+			{
+				return this._guid;
+			}
+			set
+			{
+				if ((this._guid != value))
+				{
+					this._guid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_dbname", DbType="VarChar(500)")]
+		public string dbname
+		{
+			get
+			{
+				return this._dbname;
+			}
+			set
+			{
+				if ((this._dbname != value))
+				{
+					this._dbname = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_operatorid", DbType="VarChar(500)")]
+		public string operatorid
+		{
+			get
+			{
+				return this._operatorid;
+			}
+			set
+			{
+				if ((this._operatorid != value))
+				{
+					this._operatorid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_auditingstep", DbType="VarChar(500)")]
+		public string auditingstep
+		{
+			get
+			{
+				return this._auditingstep;
+			}
+			set
+			{
+				if ((this._auditingstep != value))
+				{
+					this._auditingstep = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_billnumberid", DbType="VarChar(500)")]
+		public string billnumberid
+		{
+			get
+			{
+				return this._billnumberid;
+			}
+			set
+			{
+				if ((this._billnumberid != value))
+				{
+					this._billnumberid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_billindextype", DbType="VarChar(500)")]
+		public string billindextype
+		{
+			get
+			{
+				return this._billindextype;
+			}
+			set
+			{
+				if ((this._billindextype != value))
+				{
+					this._billindextype = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_billtype", DbType="VarChar(500)")]
+		public string billtype
+		{
+			get
+			{
+				return this._billtype;
+			}
+			set
+			{
+				if ((this._billtype != value))
+				{
+					this._billtype = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_stypeid", DbType="VarChar(500)")]
+		public string stypeid
+		{
+			get
+			{
+				return this._stypeid;
+			}
+			set
+			{
+				if ((this._stypeid != value))
+				{
+					this._stypeid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_dtypeid", DbType="VarChar(500)")]
+		public string dtypeid
+		{
+			get
+			{
+				return this._dtypeid;
+			}
+			set
+			{
+				if ((this._dtypeid != value))
+				{
+					this._dtypeid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_etypeid", DbType="VarChar(500)")]
+		public string etypeid
+		{
+			get
+			{
+				return this._etypeid;
+			}
+			set
+			{
+				if ((this._etypeid != value))
+				{
+					this._etypeid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_dealbtypeid", DbType="VarChar(500)")]
+		public string dealbtypeid
+		{
+			get
+			{
+				return this._dealbtypeid;
+			}
+			set
+			{
+				if ((this._dealbtypeid != value))
+				{
+					this._dealbtypeid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_result", DbType="VarChar(500)")]
+		public string result
+		{
+			get
+			{
+				return this._result;
+			}
+			set
+			{
+				if ((this._result != value))
+				{
+					this._result = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_billcode", DbType="VarChar(500)")]
+		public string billcode
+		{
+			get
+			{
+				return this._billcode;
+			}
+			set
+			{
+				if ((this._billcode != value))
+				{
+					this._billcode = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_audtype", DbType="VarChar(500)")]
+		public string audtype
+		{
+			get
+			{
+				return this._audtype;
+			}
+			set
+			{
+				if ((this._audtype != value))
+				{
+					this._audtype = value;
+				}
+			}
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,1056 @@
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Data;
+using System.Linq.Expressions;
+using System;
+namespace EVTAVIA.Models
+{	
+	/// <summary>
+	/// Maps one row of dbo.PT_Combin_OrderBill through LINQ to SQL attribute mapping. Every column
+	/// names its backing field in Storage, so rows read from the database are written straight into
+	/// the fields and skip the property setters. Any check or side effect added to a setter will
+	/// not run for loaded rows. The class has no change-notification interfaces, so a DataContext
+	/// finds edits by comparing each property with a snapshot it takes when the row is loaded.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PT_Combin_OrderBill")]
+	public class PT_Combin_OrderBill
+	{
+		/// <summary>
+		/// The non-nullable value fields (decimal, int, bool) start at 0 or false. A new line that
+		/// is never assigned still sends those values for its NOT NULL columns.
+		/// </summary>
+		private decimal _billNumberID;
+		private string _ptypeid;
+		private decimal _qty;
+		private System.Nullable<decimal> _price;
+		private System.Nullable<decimal> _total;
+		private decimal _ReachQty;
+		private string _comment;
+		private int _OrderID;
+		private bool _Checked;
+		private System.Nullable<int> _TeamNO1;
+		private decimal _PassQty;
+		private bool _IsUnit2;
+		private System.Nullable<decimal> _Discount;
+		private System.Nullable<decimal> _DiscountPrice;
+		private System.Nullable<decimal> _TaxPrice;
+		private System.Nullable<decimal> _TaxTotal;
+		private System.Nullable<decimal> _SaleTotal;
+		private System.Nullable<decimal> _Tax;
+		private string _KTypeID;
+		private string _Stypeid;
+		private System.Nullable<decimal> _FromBillNumberID;
+		private string _entrycode;
+		private System.Nullable<decimal> _FromBillID;
+		private System.Nullable<decimal> _ReachTotal;
+		private System.Nullable<decimal> _ReachTaxTotal;
+		private System.Nullable<decimal> _RequestBillNumberID;
+		private System.Nullable<decimal> _RequestBillID;
+		private System.Nullable<decimal> _AskBillNumberID;
+		private System.Nullable<decimal> _AskBillID;
+		private System.Nullable<decimal> _TaxMoney;
+		private System.Nullable<decimal> _NSalePrice;
+		private System.Nullable<decimal> _NSaleTotal;
+		private System.Nullable<decimal> _NDiscountPrice;
+		private System.Nullable<decimal> _NTotal;
+		private System.Nullable<decimal> _NTaxPrice;
+		private System.Nullable<decimal> _NTaxTotal;
+		private System.Nullable<decimal> _NTaxMoney;
+		private System.Nullable<int> _UnitID;
+		private System.Nullable<int> _NUnitID;
+		private System.Nullable<decimal> _NQty;
+		private System.Nullable<decimal> _UnitRate;
+		private string _NUnitMsg;
+		private System.Nullable<int> _MUnitID;
+		private System.Nullable<decimal> _MQty;
+		private System.Nullable<decimal> _MUnitRate;
+		private string _MUnitMsg;
+		private System.Nullable<decimal> _MSalePrice;
+		private System.Nullable<decimal> _MDiscountPrice;
+		private System.Nullable<decimal> _MTaxPrice;
+		private System.Nullable<decimal> _CurMSalePrice;
+		private System.Nullable<decimal> _CurMDiscountPrice;
+		private System.Nullable<decimal> _CurMTaxPrice;
+		private System.Nullable<long> _ItemID;
+		private System.Nullable<int> _IsCombined;
+		private System.Nullable<decimal> _GoodsCostPrice;
+		private System.Nullable<int> _GoodsOrder;
+		private int _IsGift;
+		private string _YapiID;
+		private System.Nullable<decimal> _WaitQty;
+		private System.Nullable<bool> _BillOver;
+		private System.Nullable<int> _CargoID;
+		private string _PriceSource;
+		private int _Id;
+		private int _PromoType;
+		private System.Nullable<int> _ShowOrder;
+		private string _stopreason;
+		private string _pindexid;
+		public PT_Combin_OrderBill()
+		{
+		}
+
+		/// <summary>
+		/// Decimal(18,0) holds whole numbers of up to 18 digits. A fractional value is rounded by
+		/// SQL Server when stored, so it does not fit this key exactly.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_billNumberID", DbType="Decimal(18,0) NOT NULL")]
+		public decimal billNumberID
+		{
+			get
+			{
+				return this._billNumberID;
+			}
+			set
+			{
+				this._billNumberID = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ptypeid", DbType="VarChar(50)")]
+		public string ptypeid
+		{
+			get
+			{
+				return this._ptypeid;
+			}
+			set
+			{
+				this._ptypeid = value;
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(24,10) allows 14 digits before the point and 10 after. For example,
+		/// 1.123456789012 is stored as 1.1234567890, so a value read back can differ from the one
+		/// that was set.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_qty", DbType="Decimal(24,10) NOT NULL")]
+		public decimal qty
+		{
+			get
+			{
+				return this._qty;
+			}
+			set
+			{
+				this._qty = value;
+			}
+		}
+		
+		/// <summary>
+		/// Nullable because the column allows NULL. Code that does arithmetic on price should use
+		/// .GetValueOrDefault() or check HasValue first, because a null price makes any lifted
+		/// arithmetic result null.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_price", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> price
+		{
+			get
+			{
+				return this._price;
+			}
+			set
+			{
+				this._price = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_total", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> total
+		{
+			get
+			{
+				return this._total;
+			}
+			set
+			{
+				this._total = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReachQty", DbType="Decimal(24,10) NOT NULL")]
+		public decimal ReachQty
+		{
+			get
+			{
+				return this._ReachQty;
+			}
+			set
+			{
+				this._ReachQty = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_comment", DbType="VarChar(250)")]
+		public string comment
+		{
+			get
+			{
+				return this._comment;
+			}
+			set
+			{
+				this._comment = value;
+			}
+		}
+		
+		/// <summary>
+		/// The database fills this identity column on insert. IsDbGenerated keeps any value set
+		/// here out of the INSERT. AutoSync.Always reads the column back after both inserts and
+		/// updates, so this property is overwritten with the stored value after SubmitChanges.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OrderID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		public int OrderID
+		{
+			get
+			{
+				return this._OrderID;
+			}
+			set
+			{
+				this._OrderID = value;
+			}
+		}
+		
+		/// <summary>
+		/// Bit NOT NULL, so it is never null in the row. A new object reports false until it is
+		/// set.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Checked", DbType="Bit NOT NULL")]
+		public bool Checked
+		{
+			get
+			{
+				return this._Checked;
+			}
+			set
+			{
+				this._Checked = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TeamNO1", DbType="Int")]
+		public System.Nullable<int> TeamNO1
+		{
+			get
+			{
+				return this._TeamNO1;
+			}
+			set
+			{
+				this._TeamNO1 = value;
+			}
+		}
+		
+		/// <summary>
+		/// NOT NULL, like qty and ReachQty, so it reads as 0 rather than null when nothing has been
+		/// recorded.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PassQty", DbType="Decimal(24,10) NOT NULL")]
+		public decimal PassQty
+		{
+			get
+			{
+				return this._PassQty;
+			}
+			set
+			{
+				this._PassQty = value;
+			}
+		}
+		
+		/// <summary>
+		/// Bit NOT NULL. A new object defaults to false.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsUnit2", DbType="Bit NOT NULL")]
+		public bool IsUnit2
+		{
+			get
+			{
+				return this._IsUnit2;
+			}
+			set
+			{
+				this._IsUnit2 = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Discount", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Discount
+		{
+			get
+			{
+				return this._Discount;
+			}
+			set
+			{
+				this._Discount = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountPrice
+		{
+			get
+			{
+				return this._DiscountPrice;
+			}
+			set
+			{
+				this._DiscountPrice = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxPrice
+		{
+			get
+			{
+				return this._TaxPrice;
+			}
+			set
+			{
+				this._TaxPrice = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxTotal
+		{
+			get
+			{
+				return this._TaxTotal;
+			}
+			set
+			{
+				this._TaxTotal = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> SaleTotal
+		{
+			get
+			{
+				return this._SaleTotal;
+			}
+			set
+			{
+				this._SaleTotal = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tax", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Tax
+		{
+			get
+			{
+				return this._Tax;
+			}
+			set
+			{
+				this._Tax = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KTypeID", DbType="VarChar(50)")]
+		public string KTypeID
+		{
+			get
+			{
+				return this._KTypeID;
+			}
+			set
+			{
+				this._KTypeID = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Stypeid", DbType="VarChar(50)")]
+		public string Stypeid
+		{
+			get
+			{
+				return this._Stypeid;
+			}
+			set
+			{
+				this._Stypeid = value;
+			}
+		}
+		
+		/// <summary>
+		/// The bill link columns (From, Request and Ask, both the number and the id) are
+		/// Decimal(10,0). They hold whole numbers of up to 10 digits, which is narrower than the
+		/// Decimal(18,0) used by billNumberID. A billNumberID larger than 9,999,999,999 will not
+		/// fit here.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromBillNumberID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> FromBillNumberID
+		{
+			get
+			{
+				return this._FromBillNumberID;
+			}
+			set
+			{
+				this._FromBillNumberID = value;
+			}
+		}
+		
+		/// <summary>
+		/// VarChar(MAX) has no practical length cap, unlike the other text columns here. VarChar
+		/// stores non-Unicode text, so characters outside the column's code page may not survive
+		/// the round trip.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_entrycode", DbType="VarChar(MAX)")]
+		public string entrycode
+		{
+			get
+			{
+				return this._entrycode;
+			}
+			set
+			{
+				this._entrycode = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromBillID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> FromBillID
+		{
+			get
+			{
+				return this._FromBillID;
+			}
+			set
+			{
+				this._FromBillID = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReachTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> ReachTotal
+		{
+			get
+			{
+				return this._ReachTotal;
+			}
+			set
+			{
+				this._ReachTotal = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReachTaxTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> ReachTaxTotal
+		{
+			get
+			{
+				return this._ReachTaxTotal;
+			}
+			set
+			{
+				this._ReachTaxTotal = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RequestBillNumberID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> RequestBillNumberID
+		{
+			get
+			{
+				return this._RequestBillNumberID;
+			}
+			set
+			{
+				this._RequestBillNumberID = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RequestBillID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> RequestBillID
+		{
+			get
+			{
+				return this._RequestBillID;
+			}
+			set
+			{
+				this._RequestBillID = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AskBillNumberID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> AskBillNumberID
+		{
+			get
+			{
+				return this._AskBillNumberID;
+			}
+			set
+			{
+				this._AskBillNumberID = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AskBillID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> AskBillID
+		{
+			get
+			{
+				return this._AskBillID;
+			}
+			set
+			{
+				this._AskBillID = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxMoney
+		{
+			get
+			{
+				return this._TaxMoney;
+			}
+			set
+			{
+				this._TaxMoney = value;
+			}
+		}
+		
+		/// <summary>
+		/// The N-prefixed amounts are nullable Decimal(24,10) columns kept next to the unprefixed
+		/// ones. Nothing in this class links the two sets, so updating one set leaves the other
+		/// unchanged.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NSalePrice
+		{
+			get
+			{
+				return this._NSalePrice;
+			}
+			set
+			{
+				this._NSalePrice = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NSaleTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NSaleTotal
+		{
+			get
+			{
+				return this._NSaleTotal;
+			}
+			set
+			{
+				this._NSaleTotal = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NDiscountPrice
+		{
+			get
+			{
+				return this._NDiscountPrice;
+			}
+			set
+			{
+				this._NDiscountPrice = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTotal
+		{
+			get
+			{
+				return this._NTotal;
+			}
+			set
+			{
+				this._NTotal = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxPrice
+		{
+			get
+			{
+				return this._NTaxPrice;
+			}
+			set
+			{
+				this._NTaxPrice = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxTotal
+		{
+			get
+			{
+				return this._NTaxTotal;
+			}
+			set
+			{
+				this._NTaxTotal = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxMoney
+		{
+			get
+			{
+				return this._NTaxMoney;
+			}
+			set
+			{
+				this._NTaxMoney = value;
+			}
+		}
+		
+		/// <summary>
+		/// The unit ids are nullable ints. UnitRate and MUnitRate are nullable decimals, so a
+		/// conversion that uses them must handle null before it divides or multiplies.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitID", DbType="Int")]
+		public System.Nullable<int> UnitID
+		{
+			get
+			{
+				return this._UnitID;
+			}
+			set
+			{
+				this._UnitID = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NUnitID", DbType="Int")]
+		public System.Nullable<int> NUnitID
+		{
+			get
+			{
+				return this._NUnitID;
+			}
+			set
+			{
+				this._NUnitID = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NQty
+		{
+			get
+			{
+				return this._NQty;
+			}
+			set
+			{
+				this._NQty = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> UnitRate
+		{
+			get
+			{
+				return this._UnitRate;
+			}
+			set
+			{
+				this._UnitRate = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NUnitMsg", DbType="VarChar(50)")]
+		public string NUnitMsg
+		{
+			get
+			{
+				return this._NUnitMsg;
+			}
+			set
+			{
+				this._NUnitMsg = value;
+			}
+		}
+		
+		/// <summary>
+		/// The M-prefixed unit fields form a third unit set: id, quantity, rate, message and
+		/// prices. They are stored independently and are not derived here.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitID", DbType="Int")]
+		public System.Nullable<int> MUnitID
+		{
+			get
+			{
+				return this._MUnitID;
+			}
+			set
+			{
+				this._MUnitID = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MQty
+		{
+			get
+			{
+				return this._MQty;
+			}
+			set
+			{
+				this._MQty = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MUnitRate
+		{
+			get
+			{
+				return this._MUnitRate;
+			}
+			set
+			{
+				this._MUnitRate = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitMsg", DbType="VarChar(50)")]
+		public string MUnitMsg
+		{
+			get
+			{
+				return this._MUnitMsg;
+			}
+			set
+			{
+				this._MUnitMsg = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MSalePrice
+		{
+			get
+			{
+				return this._MSalePrice;
+			}
+			set
+			{
+				this._MSalePrice = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MDiscountPrice
+		{
+			get
+			{
+				return this._MDiscountPrice;
+			}
+			set
+			{
+				this._MDiscountPrice = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MTaxPrice
+		{
+			get
+			{
+				return this._MTaxPrice;
+			}
+			set
+			{
+				this._MTaxPrice = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMSalePrice
+		{
+			get
+			{
+				return this._CurMSalePrice;
+			}
+			set
+			{
+				this._CurMSalePrice = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMDiscountPrice
+		{
+			get
+			{
+				return this._CurMDiscountPrice;
+			}
+			set
+			{
+				this._CurMDiscountPrice = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMTaxPrice
+		{
+			get
+			{
+				return this._CurMTaxPrice;
+			}
+			set
+			{
+				this._CurMTaxPrice = value;
+			}
+		}
+		
+		/// <summary>
+		/// BigInt maps to long. Values above int.MaxValue (2,147,483,647) must not be narrowed to
+		/// int.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ItemID", DbType="BigInt")]
+		public System.Nullable<long> ItemID
+		{
+			get
+			{
+				return this._ItemID;
+			}
+			set
+			{
+				this._ItemID = value;
+			}
+		}
+		
+		/// <summary>
+		/// Int rather than Bit, so it is not limited to 0 and 1, and it can be NULL.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsCombined", DbType="Int")]
+		public System.Nullable<int> IsCombined
+		{
+			get
+			{
+				return this._IsCombined;
+			}
+			set
+			{
+				this._IsCombined = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsCostPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> GoodsCostPrice
+		{
+			get
+			{
+				return this._GoodsCostPrice;
+			}
+			set
+			{
+				this._GoodsCostPrice = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsOrder", DbType="Int")]
+		public System.Nullable<int> GoodsOrder
+		{
+			get
+			{
+				return this._GoodsOrder;
+			}
+			set
+			{
+				this._GoodsOrder = value;
+			}
+		}
+		
+		/// <summary>
+		/// Int NOT NULL rather than Bit. It defaults to 0 on a new object and can hold values other
+		/// than 0 and 1.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsGift", DbType="Int NOT NULL")]
+		public int IsGift
+		{
+			get
+			{
+				return this._IsGift;
+			}
+			set
+			{
+				this._IsGift = value;
+			}
+		}
+		
+		/// <summary>
+		/// VarChar(20). Longer strings are rejected or cut off by the database when saved; the
+		/// property does not check the length.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_YapiID", DbType="VarChar(20)")]
+		public string YapiID
+		{
+			get
+			{
+				return this._YapiID;
+			}
+			set
+			{
+				this._YapiID = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_WaitQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> WaitQty
+		{
+			get
+			{
+				return this._WaitQty;
+			}
+			set
+			{
+				this._WaitQty = value;
+			}
+		}
+		
+		/// <summary>
+		/// Nullable bool. A row can be true, false or NULL, so callers need to decide how to treat
+		/// NULL.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillOver", DbType="Bit")]
+		public System.Nullable<bool> BillOver
+		{
+			get
+			{
+				return this._BillOver;
+			}
+			set
+			{
+				this._BillOver = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CargoID", DbType="Int")]
+		public System.Nullable<int> CargoID
+		{
+			get
+			{
+				return this._CargoID;
+			}
+			set
+			{
+				this._CargoID = value;
+			}
+		}
+		
+		/// <summary>
+		/// CanBeNull=false together with NOT NULL means this column must hold a string when the row
+		/// is submitted. Because fields start as null, a new line needs this set, for example to an
+		/// empty string, before saving, or the database rejects the insert.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceSource", DbType="VarChar(200) NOT NULL", CanBeNull=false)]
+		public string PriceSource
+		{
+			get
+			{
+				return this._PriceSource;
+			}
+			set
+			{
+				this._PriceSource = value;
+			}
+		}
+		
+		/// <summary>
+		/// Not the identity column; OrderID is. This Int NOT NULL is sent as whatever is assigned
+		/// and defaults to 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int NOT NULL")]
+		public int Id
+		{
+			get
+			{
+				return this._Id;
+			}
+			set
+			{
+				this._Id = value;
+			}
+		}
+		
+		/// <summary>
+		/// Int NOT NULL. It defaults to 0 on a new object.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PromoType", DbType="Int NOT NULL")]
+		public int PromoType
+		{
+			get
+			{
+				return this._PromoType;
+			}
+			set
+			{
+				this._PromoType = value;
+			}
+		}
+		
+		/// <summary>
+		/// Nullable, so ordering by it must place NULL rows somewhere. SQL Server sorts NULL first
+		/// in ascending order.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ShowOrder", DbType="Int")]
+		public System.Nullable<int> ShowOrder
+		{
+			get
+			{
+				return this._ShowOrder;
+			}
+			set
+			{
+				this._ShowOrder = value;
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_stopreason", DbType="VarChar(MAX)")]
+		public string stopreason
+		{
+			get
+			{
+				return this._stopreason;
+			}
+			set
+			{
+				this._stopreason = value;
+			}
+		}
+		
+		/// <summary>
+		/// VarChar(300). The property does not enforce the length.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_pindexid", DbType="VarChar(300)")]
+		public string pindexid
+		{
+			get
+			{
+				return this._pindexid;
+			}
+			set
+			{
+				this._pindexid = value;
+			}
+		}
+	}
+}

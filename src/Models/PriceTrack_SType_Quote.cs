@@ -1,0 +1,231 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Data;
+using System.Linq.Expressions;
+
+namespace EVTAVIA.Models
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PriceTrack_SType_Quote")]
+	public partial class PriceTrack_SType_Quote
+	{
+		
+		/// <summary>
+		/// This class has the same columns and types as PriceTrack_SType_BuyOrder, mapped to
+		/// dbo.PriceTrack_SType_Quote. It also has no IsPrimaryKey column, so LINQ to SQL cannot
+		/// insert, update or delete rows through it.
+		/// </summary>
+		private string _BTypeID;
+		
+		private int _BTypeFlag;
+		
+		private string _PTypeID;
+		
+		private decimal _Price;
+		
+		private decimal _DiscountRate;
+		
+		private decimal _DiscountPrice;
+		
+		private int _UID;
+		
+		private int _CID;
+		
+		private decimal _Tax;
+		
+		private decimal _TaxPrice;
+		
+		private System.DateTime _TrackTime;
+		public PriceTrack_SType_Quote()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BTypeID", DbType="VarChar(100) NOT NULL", CanBeNull=false)]
+		public string BTypeID
+		{
+			get
+			{
+				return this._BTypeID;
+			}
+			set
+			{
+				// Nothing observes changes, so the guard only avoids rewriting an equal value.
+				if ((this._BTypeID != value))
+				{
+					this._BTypeID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BTypeFlag", DbType="Int NOT NULL")]
+		public int BTypeFlag
+		{
+			get
+			{
+				return this._BTypeFlag;
+			}
+			set
+			{
+				if ((this._BTypeFlag != value))
+				{
+					this._BTypeFlag = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// PTypeID allows 50 characters, half the width of BTypeID.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTypeID", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
+		public string PTypeID
+		{
+			get
+			{
+				return this._PTypeID;
+			}
+			set
+			{
+				if ((this._PTypeID != value))
+				{
+					this._PTypeID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price", DbType="Decimal(24,10) NOT NULL")]
+		public decimal Price
+		{
+			get
+			{
+				return this._Price;
+			}
+			set
+			{
+				if ((this._Price != value))
+				{
+					this._Price = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Like every decimal column here, this keeps at most 10 places after the point, so
+		/// 0.12345678901 loses its last digit.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountRate", DbType="Decimal(24,10) NOT NULL")]
+		public decimal DiscountRate
+		{
+			get
+			{
+				return this._DiscountRate;
+			}
+			set
+			{
+				if ((this._DiscountRate != value))
+				{
+					this._DiscountRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountPrice", DbType="Decimal(24,10) NOT NULL")]
+		public decimal DiscountPrice
+		{
+			get
+			{
+				return this._DiscountPrice;
+			}
+			set
+			{
+				if ((this._DiscountPrice != value))
+				{
+					this._DiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UID", DbType="Int NOT NULL")]
+		public int UID
+		{
+			get
+			{
+				return this._UID;
+			}
+			set
+			{
+				if ((this._UID != value))
+				{
+					this._UID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CID", DbType="Int NOT NULL")]
+		public int CID
+		{
+			get
+			{
+				return this._CID;
+			}
+			set
+			{
+				if ((this._CID != value))
+				{
+					this._CID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tax", DbType="Decimal(24,10) NOT NULL")]
+		public decimal Tax
+		{
+			get
+			{
+				return this._Tax;
+			}
+			set
+			{
+				if ((this._Tax != value))
+				{
+					this._Tax = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxPrice", DbType="Decimal(24,10) NOT NULL")]
+		public decimal TaxPrice
+		{
+			get
+			{
+				return this._TaxPrice;
+			}
+			set
+			{
+				if ((this._TaxPrice != value))
+				{
+					this._TaxPrice = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// TrackTime must be set before saving. The default DateTime value falls outside SQL
+		/// datetime.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime NOT NULL")]
+		public System.DateTime TrackTime
+		{
+			get
+			{
+				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,254 @@
+namespace EVTAVIA.Models {
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Linq.Expressions;
+	using System;
+
+	/// <summary>
+	/// Maps dbo.PriceTrack_SaleOrder for LINQ to SQL. No column is marked IsPrimaryKey, so LINQ to
+	/// SQL refuses inserts, updates and deletes through this class. Only queries work.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PriceTrack_SaleOrder")]
+	public class PriceTrack_SaleOrder
+	{
+		
+		/// <summary>
+		/// Every column in this table is nullable, unlike the other price-track tables. Callers
+		/// must handle null for each value rather than expect zero or an empty string.
+		/// </summary>
+		private string _BtypeId;
+		
+		private System.Nullable<int> _BtypeFlag;
+		
+		private string _PtypeId;
+		
+		private string _StypeId;
+		
+		private System.Nullable<int> _UId;
+		
+		private System.Nullable<int> _CId;
+		
+		private System.Nullable<decimal> _Price;
+		
+		private System.Nullable<decimal> _DiscountRate;
+		
+		private System.Nullable<decimal> _DiscountPrice;
+		
+		private System.Nullable<decimal> _Tax;
+		
+		private System.Nullable<decimal> _TaxPrice;
+		
+		private System.Nullable<System.DateTime> _TrackTime;
+
+		public PriceTrack_SaleOrder()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BtypeId", DbType="VarChar(100)")]
+		public string BtypeId
+		{
+			get
+			{
+				return this._BtypeId;
+			}
+			set
+			{
+				// This check only skips a redundant store. The class raises no change
+				// notifications, so assigning a value has no other effect.
+				if ((this._BtypeId != value))
+				{
+					this._BtypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BtypeFlag", DbType="Int")]
+		public System.Nullable<int> BtypeFlag
+		{
+			get
+			{
+				return this._BtypeFlag;
+			}
+			set
+			{
+				if ((this._BtypeFlag != value))
+				{
+					this._BtypeFlag = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// VarChar(100) is non-Unicode and holds at most 100 characters. The product ID column in
+		/// the appraisal table allows only 50.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PtypeId", DbType="VarChar(100)")]
+		public string PtypeId
+		{
+			get
+			{
+				return this._PtypeId;
+			}
+			set
+			{
+				if ((this._PtypeId != value))
+				{
+					this._PtypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StypeId", DbType="VarChar(100)")]
+		public string StypeId
+		{
+			get
+			{
+				return this._StypeId;
+			}
+			set
+			{
+				if ((this._StypeId != value))
+				{
+					this._StypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UId", DbType="Int")]
+		public System.Nullable<int> UId
+		{
+			get
+			{
+				return this._UId;
+			}
+			set
+			{
+				if ((this._UId != value))
+				{
+					this._UId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CId", DbType="Int")]
+		public System.Nullable<int> CId
+		{
+			get
+			{
+				return this._CId;
+			}
+			set
+			{
+				if ((this._CId != value))
+				{
+					this._CId = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(24,10) keeps 10 decimal places and at most 14 integer digits. For example,
+		/// 12345678901234.5 fits but 100000000000000 does not.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Price
+		{
+			get
+			{
+				return this._Price;
+			}
+			set
+			{
+				if ((this._Price != value))
+				{
+					this._Price = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountRate
+		{
+			get
+			{
+				return this._DiscountRate;
+			}
+			set
+			{
+				if ((this._DiscountRate != value))
+				{
+					this._DiscountRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountPrice
+		{
+			get
+			{
+				return this._DiscountPrice;
+			}
+			set
+			{
+				if ((this._DiscountPrice != value))
+				{
+					this._DiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tax", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Tax
+		{
+			get
+			{
+				return this._Tax;
+			}
+			set
+			{
+				if ((this._Tax != value))
+				{
+					this._Tax = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxPrice
+		{
+			get
+			{
+				return this._TaxPrice;
+			}
+			set
+			{
+				if ((this._TaxPrice != value))
+				{
+					this._TaxPrice = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// SQL datetime stores time in steps of about 3 ms, so finer detail in TrackTime is not
+		/// kept.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime")]
+		public System.Nullable<System.DateTime> TrackTime
+		{
+			get
+			{
+				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
+			}
+		}
+	}
+}

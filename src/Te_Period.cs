@@ -1,0 +1,99 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Data;
+using System.Linq.Expressions;
+
+namespace EVTAVIA
+{
+	/// <summary>
+	/// No member is marked IsPrimaryKey, so LINQ to SQL reads this table but refuses to change it.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Te_Period")]
+	public class Te_Period
+	{
+		
+		private int _Id;
+		
+		private string _STypeId;
+		
+		private System.Nullable<int> _FYear;
+		
+		private System.Nullable<int> _FPeriod;
+
+		public Te_Period()
+		{
+		}
+		
+		/// <summary>
+		/// Assigned by the database on insert and read back by AutoSync.Always. Values set in code
+		/// are not sent.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		public int Id
+		{
+			get
+			{
+				return this._Id;
+			}
+			set
+			{
+				if ((this._Id != value))
+				{
+					this._Id = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_STypeId", DbType="VarChar(50)")]
+		public string STypeId
+		{
+			get
+			{
+				return this._STypeId;
+			}
+			set
+			{
+				if ((this._STypeId != value))
+				{
+					this._STypeId = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Both year and period may be null; compare them through HasValue.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FYear", DbType="Int")]
+		public System.Nullable<int> FYear
+		{
+			get
+			{
+				return this._FYear;
+			}
+			set
+			{
+				if ((this._FYear != value))
+				{
+					this._FYear = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FPeriod", DbType="Int")]
+		public System.Nullable<int> FPeriod
+		{
+			get
+			{
+				return this._FPeriod;
+			}
+			set
+			{
+				if ((this._FPeriod != value))
+				{
+					this._FPeriod = value;
+				}
+			}
+		}
+	}
+}
