@@ -1,9 +1,6 @@
 using System.Web;
 using System.Web.SessionState;
-using Model;
 using System.Data.SqlClient;
-using BLL;
-using DBUtility;
 namespace EVTAVIA
 {
     public class Handler1 : IHttpHandler

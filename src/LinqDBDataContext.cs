@@ -236,32 +236,32 @@ namespace EVTAVIA {
 			get { return null; }
         }
 		
-		public System.Data.Linq.Table<Belrator_UserWeChat> Belrator_UserWeChat {
+		public System.Data.Linq.Table<Models.Belrator_UserWeChat> Belrator_UserWeChat {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get { return null; }
         }
 		
-		public System.Data.Linq.Table<Belrator_WorkBenchBill> Belrator_WorkBenchBill {
+		public System.Data.Linq.Table<Models.Belrator_WorkBenchBill> Belrator_WorkBenchBill {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get { return null; }
         }
 		
-		public System.Data.Linq.Table<Belrator_WXSend> Belrator_WXSend {
+		public System.Data.Linq.Table<Models.Belrator_WXSend> Belrator_WXSend {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get { return null; }
         }
 		
-		public System.Data.Linq.Table<Belrator_WXSendDetail> Belrator_WXSendDetail {
+		public System.Data.Linq.Table<Models.Belrator_WXSendDetail> Belrator_WXSendDetail {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get { return null; }
         }
 		
-		public System.Data.Linq.Table<WorkTime> WorkTime {
+		public System.Data.Linq.Table<Models.WorkTime> WorkTime {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get { return null; }
         }
 		
-		public System.Data.Linq.Table<wx_Bill_Call> wx_Bill_Call {
+		public System.Data.Linq.Table<Models.wx_Bill_Call> wx_Bill_Call {
              [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get { return null; }
         }

@@ -4,14 +4,8 @@ using System.Data.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using System.Text; using System.IO; 
-using BLL;
-using Model;
-using DBUtility;
-using MyClassLibrary5;
 using System.Web.SessionState;
-using Model.ModelView;
 using EVTAVIA;
-using ClassLibrary1;
 using System.Security.Cryptography;
 
 public class BackOffice_BackOfficeNew : IHttpHandler, IRequiresSessionState

@@ -4,7 +4,10 @@ using System.Web.Mvc;
 using System.Web.SessionState;
 using System.Security.Principal;
 using System.Web.Security;
-using EVTAVIA.BLL;
+using System.Data;
+using Newtonsoft.Json;
+using EVTAVIA.DBHelper;
+using EVTAVIA.DBUtility;
 
 namespace EVTAVIA.Controllers
 {
@@ -170,6 +173,54 @@ namespace EVTAVIA.Controllers
             }
         }
 
+        protected JsonHelper DataToJson = new JsonHelper();
+
+        /// <summary>当前登录用户</summary>
+        protected string CurrentUserID
+        {
+            get { return LoginId; }
+        }
+
+        /// <summary>登录时写入的 Cookie</summary>
+        protected LoginEntity Entity
+        {
+            get
+            {
+                HttpCookie cookie = Request.Cookies[LoginEntity.CookieName];
+                return new LoginEntity { Cookie = cookie == null ? null : cookie.Value };
+            }
+        }
+
+        /// <summary>表单提交的值</summary>
+        protected string Post(string key)
+        {
+            return Request.Form[key];
+        }
+
+        /// <summary>当前 Action 的视图；菜单传入的 navid 记入 Session["Navid"]</summary>
+        protected ActionResult V_Base()
+        {
+            if (Request["navid"] != null)
+            {
+                Session["Navid"] = Request["navid"];
+            }
+            return View();
+        }
+
+        /// <summary>处理结果转为 AjaxResult 的 JSON：false、0 行或 null 为失败</summary>
+        protected string HanderResult(object result, string message = null)
+        {
+            bool success = result is bool ? (bool)result : result is int ? (int)result > 0 : result != null;
+            string text = success ? message ?? result as string ?? "操作成功！" : result is bool && message != null ? message : "操作失败！";
+            return JsonConvert.SerializeObject(new AjaxResult { Result = success, Code = success ? 1 : 0, Message = text });
+        }
+
+        /// <summary>取第 page 页（从 1 开始）</summary>
+        protected DataTable GetPagedTable(DataTable dt, int page, int pagesize)
+        {
+            return DBHelperSQL.PageTable(dt, page, pagesize);
+        }
+
         /// <summary>
         /// 权限验证处理
         /// </summary>
@@ -192,7 +243,7 @@ namespace EVTAVIA.Controllers
 
         public CustomIdentity(FormsIdentity identity)
         {
-
+            _identity = identity;
         }
 
         #region IIdentity 成员
@@ -206,7 +257,7 @@ namespace EVTAVIA.Controllers
         {
             get
             {
-                return true;
+                return _identity != null && ((IIdentity)_identity).IsAuthenticated;
             }
         }
 
@@ -214,7 +265,7 @@ namespace EVTAVIA.Controllers
         {
             get
             {
-                return "evtavia";
+                return _identity == null ? string.Empty : ((IIdentity)_identity).Name;
             }
         }
 
@@ -222,9 +273,19 @@ namespace EVTAVIA.Controllers
         {
             get
             {
-                return string.Empty;
+                return _identity == null ? string.Empty : _identity.Ticket.UserData;
             }
         }
         #endregion
+    }
+
+    /// <summary>
+    /// 登录信息：Cookie 为 dbo.Get_DESEncrypt("账号,密码,单位,isApple") 的结果
+    /// </summary>
+    public class LoginEntity
+    {
+        public const string CookieName = "EVTAVIA_Login";
+
+        public string Cookie { get; set; }
     }
 }

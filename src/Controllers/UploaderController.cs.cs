@@ -3,7 +3,6 @@ using System.Web.Mvc;
 using EVTAVIA.DBUtility;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Data.SqlClient;
-using ICSharpCode.SharpZipLib.Checksums;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.HSSF.Util;

@@ -5,10 +5,8 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using EVTAVIA.DBUtility;
-using ClassLibraryMD.OMS;
 using System.Data;
 using EVTAVIA.Common;
-using EVTAVIA.Model.OMS;
 using EVTAVIA.Model;
 using Microsoft.SqlServer.Server;
 using EVTAVIA.DBHelper;
@@ -32,7 +30,7 @@ namespace EVTAVIA.Controllers
                 return Redirect("/Login/Login");
             }
             Users.AdminName.Value = Ary[0];
-            Users.AdminPwd.Value = Ary[1];
+            Users.AdminPwd.Value = Utils.CalcMD5(Encoding.UTF8.GetBytes(Ary[1]));
             Users.IsApple.Value = Ary[3];
             string result = DBHelperSQL.Select<string>("dbo.F_Login ('" + Ary[0].Replace("'", "''") + "','" + Ary[1].Replace("'", "''") + "','" + Ary[3].Replace("'", "''") + "')").Value as string;
             if (result.Split(new char[] { ',' })[0] != "success")
@@ -43,6 +41,8 @@ namespace EVTAVIA.Controllers
             X_Admin Admin = Users.F_GetModel(Users.AdminName.Value) as X_Admin;
 
             Session["Account"] = Admin.adminname;
+
+            Session["Post"] = Admin.zu;
 
             Session["RootId"] = result.Split(new char[] { ',' })[1];
 

@@ -1,22 +1,12 @@
-using BLL;
 using ICSharpCode.SharpZipLib.Zip;
-using Model;
-using Model.CK;
 using NPOI.HSSF.UserModel;
 using NPOI.HSSF.Util;
 using NPOI.SS.UserModel;
 using System.Web;
 using System.Web.Mvc;
 using EVTAVIA;
-using EVTAVIA.MD;
-using EVTAVIA.Tools;
-using DBUtility;
-using WMS.Tools;
 using System.Web.UI;
-using ArtModel.ERPAPP;
-using BLL.ERPAPP;
 using Newtonsoft.Json;
-using ClassLibraryMD51.Method;
 namespace EVTAVIA.Controllers
 {
     /// <summary>

@@ -4,7 +4,6 @@ using System.Data.Linq.Mapping;
 using System.Data;
 using System.Linq.Expressions;
 using System.Diagnostics;
-using BLL;
 using System.Web;
 
 namespace EVTAVIA.Models

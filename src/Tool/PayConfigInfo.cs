@@ -1,4 +1,3 @@
-using Model;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Data.SqlClient;

@@ -1,0 +1,10 @@
+namespace EVTAVIA.Models
+{
+	public partial class Belrator_Employee
+	{
+		
+		#region Extensibility Method Definitions
+		partial void OnCreated();
+		#endregion
+	}
+}

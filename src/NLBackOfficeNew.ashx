@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="NLBackOfficeNew.ashx.cs" Class="BackOffice_BackOfficeNew" %>

@@ -1,0 +1,43 @@
+namespace EVTAVIA
+{
+	using System.ComponentModel;
+	using System;
+
+	public partial class PType_InventoryType : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		#region Extensibility Method Definitions
+		partial void OnCreated();
+		partial void OnIDChanging(decimal value);
+		partial void OnIDChanged();
+		partial void OnPtypeidChanging(string value);
+		partial void OnPtypeidChanged();
+		partial void OnStypeidChanging(string value);
+		partial void OnStypeidChanged();
+		partial void OnInventoryTypeidChanging(string value);
+		partial void OnInventoryTypeidChanged();
+		#endregion
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}
