@@ -8,19 +8,20 @@
 # presence of db/openssl.cnf changed); db/schema.sql is loaded on every start.
 # It does not build. Build first:   dotnet build src/EVTAVIA.csproj
 # Stop with ./stop.sh. Logs and pid files are in run/.
-# Env: SITE_DIR (the ASP.NET application folder, default <repo>/src), START_TIMEOUT (seconds to
+# Env: PG_PORT, FCGI_PORT, HTTP_PORT (defaults 5433, 9000, 8080; Web.config and tests/ must use the same),
+# SITE_DIR (the ASP.NET application folder, default <repo>/src), START_TIMEOUT (seconds to
 # wait for the site, default 180), FCGI_LOGLEVELS (fastcgi-mono-server4 log levels, default Standard).
 set -euo pipefail
 
 ROOT="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 RUN="$ROOT/run"
 SITE_DIR="$(cd "${SITE_DIR:-$ROOT/src}" && pwd)"
-PG_PORT=5433
+PG_PORT="${PG_PORT:-5433}"
 PG_DB=a8_datatopv98
 PGDATA="$RUN/pgdata"
 PGSOCK="$RUN/pgsock"
-FCGI_PORT=9000
-HTTP_PORT=8080
+FCGI_PORT="${FCGI_PORT:-9000}"
+HTTP_PORT="${HTTP_PORT:-8080}"
 URL="http://127.0.0.1:$HTTP_PORT/"
 WAIT_SECS="${START_TIMEOUT:-180}"
 

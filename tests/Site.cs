@@ -10,8 +10,8 @@ namespace EVTAVIA.Tests
     /// <summary>The running site (start.sh) and its database; each test run makes its own unit, accounts and menu.</summary>
     public static class Site
     {
-        public const string Url = "http://127.0.0.1:8080";
-        const string Db = "Host=127.0.0.1;Port=5433;Database=a8_datatopv98;Username=postgres;Search Path=dbo,public";
+        public static readonly string Url = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("HTTP_PORT") ?? "8080");
+        static readonly string Db = "Host=127.0.0.1;Port=" + (Environment.GetEnvironmentVariable("PG_PORT") ?? "5433") + ";Database=a8_datatopv98;Username=postgres;Search Path=dbo,public";
 
         public static readonly string Run = DateTime.UtcNow.Ticks.ToString("x");
         public static readonly string Unit = "unit" + Run;
