@@ -54,3 +54,602 @@ EXCEPTION WHEN others THEN
     RETURN '';
 END
 $$ LANGUAGE plpgsql;
+
+-- RALMEVELManage
+-- Tables from the entity classes (columns and types as their [Column] attributes give them)
+-- Belrator_Sysdata (src/RALMEVEL.designer.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_sysdata (
+    sysid serial,
+    typeclass varchar(120),
+    sysvalues int,
+    valuetype varchar(120),
+    deleted int,
+    typename varchar(200),
+    fullname varchar(200),
+    typevalues varchar(200),
+    comment varchar(500),
+    say varchar(500),
+    feld1 varchar(100),
+    feld2 varchar(100),
+    xiwamaxtime varchar(100),
+    feld3 varchar(100)
+);
+-- Belrator_PriceType (src/Belrator_PriceType.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_pricetype (
+    num serial,
+    pricetypeid varchar(150),
+    pricetype varchar(150),
+    pricename varchar(150),
+    type varchar(150),
+    saleorbuy varchar(150),
+    fullname varchar(150),
+    isused varchar(150),
+    comment varchar(150),
+    isdiscount varchar(100)
+);
+-- PriceTypeConfig (src/EVTAVIA.3.cs)
+CREATE TABLE IF NOT EXISTS dbo.pricetypeconfig (
+    pricetype varchar(30),
+    isenable int,
+    priority int
+);
+-- Belrator_UserPriceLimit (src/Belrator_UserPriceLimit.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_userpricelimit (
+    loginid varchar(150),
+    pricetype varchar(150),
+    xiwamaxtime varchar(100),
+    fullname varchar(100)
+);
+-- Belrator_RegisterUser (src/EVTAVIA.Belrator_RegisterUser.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_registeruser (
+    num serial,
+    guid varchar(100),
+    loginid varchar(500),
+    username varchar(500),
+    usepeople varchar(500),
+    imie varchar(1000),
+    phonetype varchar(1000),
+    uniquenum varchar(1000),
+    phonetel varchar(1000),
+    isstop varchar(3000),
+    virtual varchar(1000),
+    upid varchar(100),
+    deleted varchar(100),
+    logindate varchar(400)
+);
+-- Belrator_UserLimit (src/Belrator_UserLimit.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_userlimit (
+    num bigserial,
+    typeid_ varchar(120),
+    sort varchar(120),
+    sortname varchar(120),
+    limittype varchar(120),
+    limitname varchar(120),
+    limitvalue int,
+    xiwamaxtime varchar(100),
+    deleted int,
+    comment varchar(150),
+    feld1 varchar(120),
+    feld2 varchar(120),
+    feld3 varchar(120),
+    feld4 varchar(120),
+    feld5 varchar(120)
+);
+-- Belrator_PType (src/Models/EVTAVIAModels.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_ptype (
+    stypeid_ varchar(100),
+    typeid_ varchar(500),
+    parid varchar(600),
+    leveal varchar(10),
+    sonnum varchar(10),
+    soncount varchar(10),
+    usercode varchar(2000),
+    fullname varchar(600),
+    barcode varchar(600),
+    standard varchar(600),
+    type varchar(60),
+    area varchar(60),
+    namepy varchar(60),
+    unit1 varchar(60),
+    coloridlist varchar(2000),
+    sizeidlist varchar(2000),
+    uselifeday numeric(6,0),
+    permitno varchar(200),
+    comment varchar(300),
+    address varchar(3000),
+    tel varchar(3000),
+    obligate varchar(500),
+    obligate1 varchar(500),
+    obligate2 varchar(500),
+    obligate3 varchar(500),
+    obligate4 varchar(500),
+    obligate5 varchar(500),
+    obligate6 varchar(500),
+    obligate7 varchar(500),
+    obligate8 varchar(500),
+    obligate9 varchar(500),
+    obligate10 varchar(500),
+    obligate11 varchar(500),
+    obligate12 varchar(500),
+    rowindex int
+);
+-- Belrator_Customer (src/EVTAVIA.5.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_customer (
+    num serial,
+    typeid_ varchar(100),
+    parid varchar(100),
+    leveal numeric(5,0),
+    sonnum numeric(5,0),
+    soncount numeric(5,0),
+    usercode varchar(100),
+    fullname varchar(160),
+    namepy varchar(100),
+    customerid varchar(100),
+    etypeid_ varchar(100),
+    areaid_ varchar(100),
+    rec varchar(20),
+    parrec varchar(20),
+    address varchar(200),
+    tel varchar(100),
+    person varchar(100),
+    explain varchar(200),
+    dbtimestamp text,
+    comment varchar(200),
+    btypelode varchar(200),
+    monsignnum varchar(200),
+    obligate varchar(200),
+    obligate1 varchar(200),
+    obligate2 varchar(200),
+    obligate3 varchar(200),
+    obligate4 varchar(200),
+    obligate5 varchar(200),
+    obligate6 varchar(200),
+    obligate7 varchar(200),
+    obligate8 varchar(200),
+    obligate9 varchar(200),
+    rowindex int
+);
+-- Belrator_Stock (src/Belrator_Stock.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_stock (
+    num serial,
+    stypeid_ varchar(50),
+    typeid_ varchar(50),
+    parid varchar(50),
+    leveal varchar(50),
+    sonnum varchar(50),
+    soncount varchar(50),
+    usercode varchar(50),
+    fullname varchar(500),
+    namepy varchar(500),
+    comment varchar(500),
+    deleted varchar(100),
+    rowindex varchar(100)
+);
+-- Belrator_Atype (src/Belrator_Atype.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_atype (
+    num serial,
+    stypeid_ varchar(50),
+    typeid_ varchar(50),
+    parid varchar(50),
+    leveal varchar(50),
+    sonnum varchar(50),
+    soncount varchar(50),
+    usercode varchar(50),
+    fullname varchar(500),
+    namepy varchar(500),
+    comment varchar(500),
+    total varchar(500),
+    total00 varchar(500),
+    deleted varchar(100),
+    rowindex varchar(100)
+);
+-- Belrator_Employee (src/Belrator_Employee.Designer.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_employee (
+    num serial,
+    typeid_ varchar(100),
+    parid varchar(100),
+    leveal numeric(5,0),
+    sonnum numeric(5,0),
+    soncount numeric(5,0),
+    usercode varchar(100),
+    fullname varchar(160),
+    namepy varchar(100),
+    rec varchar(20),
+    parrec varchar(20),
+    isused int,
+    address varchar(200),
+    tel varchar(100),
+    mophone varchar(100),
+    explain varchar(200),
+    dbtimestamp text,
+    comment varchar(200),
+    obligate varchar(200),
+    obligate1 varchar(200),
+    obligate2 varchar(200),
+    obligate3 varchar(200),
+    obligate4 varchar(200),
+    obligate5 varchar(200),
+    obligate6 varchar(200),
+    obligate7 varchar(200),
+    obligate8 varchar(200),
+    obligate9 varchar(200)
+);
+-- Belrator_PRight (src/Belrator_PRight.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_pright (
+    etypeid varchar(150),
+    rightid varchar(150),
+    xiwamaxtime varchar(100),
+    rstate varchar(100)
+);
+-- Belrator_BRight (src/Belrator_BRight.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_bright (
+    etypeid varchar(150),
+    rightid varchar(150),
+    xiwamaxtime varchar(100),
+    rstate varchar(100)
+);
+-- Belrator_SRight (src/Belrator_SRight.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_sright (
+    etypeid varchar(150),
+    rightid varchar(150),
+    xiwamaxtime varchar(100),
+    rstate varchar(100)
+);
+-- Belrator_ARight (src/Belrator_ARight.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_aright (
+    etypeid varchar(150),
+    rightid varchar(150),
+    xiwamaxtime varchar(100),
+    rstate varchar(100)
+);
+-- Belrator_ERight (src/Belrator_ERight.Designer.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_eright (
+    etypeid varchar(150),
+    rightid varchar(150),
+    rstate varchar(100),
+    xiwamaxtime varchar(100)
+);
+-- Belrator_LimitGroup (src/EVTAVIA.6.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_limitgroup (
+    num serial,
+    id varchar(100),
+    limitcode varchar(100),
+    limitname varchar(120),
+    deleted int,
+    comment varchar(150),
+    xiwamaxtime varchar(1000)
+);
+-- Belrator_LimitGroupSet (src/EVTAVIA.6.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_limitgroupset (
+    num bigserial,
+    limitid varchar(120),
+    sort varchar(120),
+    sortname varchar(120),
+    limittype varchar(120),
+    limitname varchar(120),
+    limitvalue int,
+    deleted int,
+    comment varchar(150),
+    xiwamaxtime varchar(1000)
+);
+-- Belrator_UserLimitType (src/Belrator_UserLimitType.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_userlimittype (
+    num bigserial,
+    sort varchar(120),
+    sortname varchar(120),
+    limittype varchar(120),
+    limitname varchar(120),
+    limitvalue int,
+    isused int,
+    deleted int,
+    comment varchar(150),
+    feld1 varchar(120),
+    feld2 varchar(120),
+    feld3 varchar(120),
+    feld4 varchar(120),
+    feld5 varchar(120)
+);
+-- Belrator_PtypeGroup (src/EVTAVIA.Belrator_PtypeGroup.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_ptypegroup (
+    num serial,
+    id varchar(100),
+    ptypecode varchar(100),
+    ptypename varchar(120),
+    deleted int,
+    comment varchar(150),
+    xiwamaxtime varchar(1000)
+);
+-- Belrator_PtypeGroupSet (src/EVTAVIA.Belrator_PtypeGroupSet.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_ptypegroupset (
+    num bigserial,
+    ptypeid varchar(100),
+    typeid varchar(120),
+    parid varchar(120),
+    fullname varchar(120),
+    deleted int,
+    comment varchar(150),
+    xiwamaxtime varchar(1000)
+);
+-- belrator_userkaoqinset (src/belrator_userkaoqinset.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_userkaoqinset (
+    num serial,
+    kaoqinweeks varchar(150),
+    kaoqinendtime varchar(150),
+    kaoqinlatetime varchar(150),
+    kaoqinlatetime2 varchar(150),
+    kaoqinovertime varchar(150),
+    kaoqinovertime2 varchar(150),
+    kaoqincompanyaddress varchar(150),
+    kaoqincompanylat varchar(150),
+    kaoqinrange varchar(150),
+    ifphoto varchar(150),
+    xiwamaxtime varchar(150),
+    kaoqinbegintime varchar(150)
+);
+-- Belrator_PromoRule (src/Belrator_PromoRule.designer.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_promorule (
+    nub serial,
+    billnumberid varchar(500),
+    billcode varchar(500),
+    promoname varchar(100),
+    promotype varchar(100),
+    loginid varchar(100),
+    createdate varchar(100),
+    startdate varchar(100),
+    enddate varchar(100),
+    promodays varchar(100),
+    promodaydetail varchar(100),
+    starttime varchar(100),
+    endtime varchar(100),
+    promoptypeqty varchar(100),
+    commet varchar(500),
+    deleted varchar(500),
+    isstop varchar(500),
+    pconfig varchar(500),
+    bconfig varchar(500),
+    sconfig varchar(500),
+    econfig varchar(500),
+    obligate2 varchar(100),
+    obligate3 varchar(100),
+    obligate4 varchar(100),
+    obligate5 varchar(100),
+    obligate6 varchar(100),
+    xiwamaxtime varchar(1000)
+);
+-- Belrator_PromoPtype (src/Belrator_PromoPtype.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_promoptype (
+    nub serial,
+    billnumberid varchar(500),
+    price varchar(500),
+    unitid varchar(500),
+    unitname varchar(500),
+    comment varchar(500),
+    ptypeid varchar(100),
+    qty varchar(100),
+    xiwamaxtime varchar(1000)
+);
+-- Belrator_PromoStock (src/Belrator_PromoStock.designer.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_promostock (
+    nub serial,
+    billnumberid varchar(500),
+    ktypeid varchar(100),
+    type varchar(20),
+    xiwamaxtime varchar(1000)
+);
+-- Belrator_PromoBtype (src/Belrator_PromoBtype.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_promobtype (
+    nub serial,
+    billnumberid varchar(500),
+    btypeid varchar(100),
+    type varchar(20),
+    xiwamaxtime varchar(1000)
+);
+-- Belrator_PromoEtype (src/Belrator_PromoEtype.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_promoetype (
+    nub serial,
+    billnumberid varchar(500),
+    etypeid varchar(100),
+    type varchar(20),
+    xiwamaxtime varchar(1000)
+);
+-- Belrator_PTypeUnits (src/EVTAVIA.Belrator_PTypeUnits.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_ptypeunits (
+    num serial,
+    ptypeid_ varchar(150),
+    unitid_ varchar(150),
+    unitnum varchar(150),
+    unitname varchar(150),
+    unitrate varchar(150),
+    ratetype varchar(150),
+    unitprice varchar(4000),
+    isdefault varchar(150),
+    comment varchar(150)
+);
+-- UpperLowLimit (src/evtavia.2.designer.cs)
+CREATE TABLE IF NOT EXISTS dbo.upperlowlimit (
+    ptypeid varchar(50),
+    ktypeid varchar(50),
+    upperlimit numeric(24,10),
+    lowlimit numeric(24,10)
+);
+-- Belrator_PtypeImage (src/EVTAVIA.Belrator_PtypeImage.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_ptypeimage (
+    nub serial,
+    ptypeid_ varchar(3000),
+    nubcount varchar(100),
+    image bytea,
+    xiwamaxtime varchar(500)
+);
+-- BType_Picture (src/TcDataClassesDataContext.SqlServer.cs)
+CREATE TABLE IF NOT EXISTS dbo.btype_picture (
+    btypeid varchar(50),
+    name varchar(50),
+    orderid serial,
+    imgurl varchar(200),
+    pic bytea,
+    length int,
+    filename varchar(200),
+    type varchar(50)
+);
+-- Belrator_Latitude (src/EVTAVIA.6.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_latitude (
+    btypeid varchar(150),
+    longitude varchar(150),
+    latitude varchar(150),
+    xiwamaxtime varchar(1000)
+);
+-- Belrator_UpdateCustomer (src/Belrator_UpdateCustomer.cs)
+CREATE TABLE IF NOT EXISTS dbo.belrator_updatecustomer (
+    nub serial,
+    btypeid varchar(500),
+    loginid varchar(500),
+    date varchar(100),
+    oldaddress varchar(3000),
+    newaddress varchar(3000),
+    updatereason varchar(3000),
+    checkid varchar(100),
+    checkdate varchar(100),
+    checkzt varchar(100),
+    uploadzt varchar(100),
+    person varchar(100),
+    mobile varchar(100),
+    image1 varchar(1000),
+    image2 varchar(1000),
+    image3 varchar(1000),
+    longitude varchar(100),
+    latitude varchar(100),
+    distance varchar(100),
+    lineid varchar(100),
+    btypename varchar(1500),
+    phone varchar(500),
+    oldpricetype varchar(500),
+    pricetype varchar(500)
+);
+
+-- Tables the jobs need that no entity class maps
+-- System commands: DeleteUser stamps CommandID 5 with getDate()
+CREATE TABLE IF NOT EXISTS dbo.w_sys_command (
+    commandid int PRIMARY KEY,
+    value varchar(100)
+);
+-- Alert settings per unit (EVTAVIA_Md_AlertUserConfiguration)
+CREATE TABLE IF NOT EXISTS dbo.alertuserconfiguration (
+    idnumber varchar(50) NOT NULL,
+    configname varchar(100) NOT NULL,
+    configvalue varchar(200),
+    PRIMARY KEY (idnumber, configname)
+);
+-- Front-desk global settings (EVTAVIA_Md_FrontDeskGlobalConfiguration)
+CREATE TABLE IF NOT EXISTS dbo.frontdeskglobalconfiguration (
+    configname varchar(100) PRIMARY KEY,
+    configvalue varchar(200),
+    comment varchar(200)
+);
+-- Users' login seals; images under ~/Belrator_Upimg/ (W_Md_UserInfomation)
+CREATE TABLE IF NOT EXISTS dbo.belrator_seal (
+    nub serial PRIMARY KEY,
+    userid int NOT NULL,
+    imagesaddress varchar(500)
+);
+-- Salesmen's app accounts (EVTAVIA_Md_UserLimits)
+CREATE TABLE IF NOT EXISTS dbo.wl_md_userlimits (
+    userid serial PRIMARY KEY,
+    loginid varchar(100) NOT NULL UNIQUE,
+    loginname varchar(100),
+    fullname varchar(160),
+    zjid varchar(100),
+    qdid varchar(100),
+    creator varchar(100),
+    createdate timestamp DEFAULT now()
+);
+-- Salesman - client links (EVTAVIA_Md_EmployeeLink)
+CREATE TABLE IF NOT EXISTS dbo.wltgj_md_employeelink (
+    id serial PRIMARY KEY,
+    employeeid varchar(100) NOT NULL,
+    clientid varchar(100) NOT NULL,
+    kind varchar(20)
+);
+-- App functions whose rights are set per account (EVTAVIA_Md_RALMEVELLimitTable)
+CREATE TABLE IF NOT EXISTS dbo.ralmevel_programme (
+    programmename varchar(100) PRIMARY KEY,
+    title varchar(200),
+    sortid int DEFAULT 0
+);
+-- Departments and their rights (EVTAVIA_Md_RALMEVELLimitOffice)
+CREATE TABLE IF NOT EXISTS dbo.belrator_department (
+    typeid_ varchar(100) PRIMARY KEY,
+    usercode varchar(100),
+    fullname varchar(160)
+);
+CREATE TABLE IF NOT EXISTS dbo.belrator_dright (
+    etypeid varchar(150),
+    rightid varchar(150),
+    rstate varchar(100)
+);
+-- Self check-in points, roster and records (EVTAVIA_Md_KQCheckIn, EVTAVIA_Md_KQPerson, EVTAVIA_Md_KQKQRecord)
+CREATE TABLE IF NOT EXISTS dbo.kq_checkinlocation (
+    checkinlocationid serial PRIMARY KEY,
+    name varchar(100) NOT NULL UNIQUE,
+    ptype varchar(100),
+    latitude numeric(12,8),
+    longitude numeric(12,8),
+    radius numeric(12,2),
+    endaddress varchar(200),
+    sexurl int,
+    normalurl int,
+    testurl varchar(200),
+    woman int,
+    creator varchar(100)
+);
+CREATE TABLE IF NOT EXISTS dbo.kq_person (
+    personoffootmarkid serial PRIMARY KEY,
+    loginid varchar(100),
+    fullname varchar(160),
+    latitude numeric(12,8),
+    longitude numeric(12,8),
+    kqk varchar(100),
+    ustime int DEFAULT 0,
+    uwomen int DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS dbo.kq_record (
+    id serial PRIMARY KEY,
+    personoffootmarkid int,
+    checkinlocationid int,
+    checktime timestamp DEFAULT now()
+);
+-- Attendance holidays (EVTAVIA_Md_KQHoliday)
+CREATE TABLE IF NOT EXISTS dbo.kq_holiday (
+    num serial PRIMARY KEY,
+    hdate date NOT NULL,
+    type varchar(20),
+    zq varchar(50)
+);
+-- Product tags (EVTAVIA_Md_TagsMgt)
+CREATE TABLE IF NOT EXISTS dbo.wl_md_tags (
+    id serial PRIMARY KEY,
+    name varchar(100) NOT NULL,
+    idvalue int DEFAULT 0,
+    typeid int,
+    photo varchar(500),
+    creator varchar(100),
+    deleted int NOT NULL DEFAULT 0
+);
+-- Objection messages collected from the app (EVTAVIA_Md_InfoCollect)
+CREATE TABLE IF NOT EXISTS dbo.wl_md_infocollect (
+    id serial PRIMARY KEY,
+    fullname varchar(160),
+    loginname varchar(100),
+    usercode varchar(100),
+    content varchar(2000),
+    createdate timestamp DEFAULT now(),
+    deleted int NOT NULL DEFAULT 0,
+    deleter varchar(100)
+);
+-- Located clients, as RALMEVELManage/ShowMap reads them
+CREATE OR REPLACE VIEW dbo.wl_md_btype AS
+    SELECT c.typeid_ AS typeid, c.fullname, l.longitude, l.latitude
+    FROM dbo.belrator_customer c JOIN dbo.belrator_latitude l ON l.btypeid = c.typeid_;
+-- T-SQL getDate()
+CREATE OR REPLACE FUNCTION dbo.getdate() RETURNS timestamp AS $$
+    SELECT localtimestamp
+$$ LANGUAGE sql;

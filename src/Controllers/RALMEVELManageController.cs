@@ -364,7 +364,7 @@ namespace EVTAVIA.Controllers
                 ds.Tables[0].Columns.Add("span");
                 ds.Tables[0].Columns.Add("span2");
 
-                int sum = 0;
+                int sum = ds.Tables[0].Rows.Count;
                 ds = Df.GetRows(ds, pagesize, page, "WL_Md_UserLimits,WL_Sys_User,Acc_Md_IdentifyKey,Woo_Hr_Employees", "USERID", "WL_Sys_User.UserID=WL_Md_UserLimits.UserID  and Acc_Md_IdentifyKey.FullName=WL_Sys_User.FullName", "WL_Md_UserLimits.*,WL_Sys_User.*,Acc_Md_IdentifyKey.FullName empName,Acc_Md_IdentifyKey.TypeID", "WL_Md_UserLimits.UserID", "desc");
 
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)

@@ -48,6 +48,8 @@ namespace EVTAVIA.Controllers
 
             Session["sysdanwei"] = result.Split(new char[] { ',' })[2];
 
+            Session["userInfo"] = new USER_INFO { UserLoginName = Admin.adminname, UserLoginId = Admin.id.ToString(), IdNumber = Admin.admintype, DefEmployeeID = Admin.adminname };
+
             var list = Users.F_GetModule(Admin.adminname, "00", Users.IsApple.Value).Value as IList<X_Module>;
             return View(list);
         }

@@ -30,5 +30,11 @@ namespace EVTAVIA.DBUtility
             result["rows"] = first != null ? first.Value : rows;
             return result.ToString(Formatting.None);
         }
+
+        /// <summary>DataSet 转 JSON：{"表名":[{列:值,...},...]}；null 为 {}</summary>
+        public string JsonForDataSet(DataSet ds)
+        {
+            return ds == null ? "{}" : JsonConvert.SerializeObject(ds);
+        }
     }
 }
