@@ -38,7 +38,7 @@ namespace EVTAVIA.BLL
         public string GetNewBillCode()
         {
             string prefix = "CX-" + DateTime.Now.ToString("yyyyMMdd") + "-";
-            object n = Db.Scalar("SELECT count(*) FROM dbo.belrator_promorule WHERE billcode LIKE @p0 || '%'", prefix);
+            object n = Db.Scalar("SELECT coalesce(max(substring(billcode from length(@p0) + 1)::int), 0) FROM dbo.belrator_promorule WHERE billcode LIKE @p0 || '%' AND substring(billcode from length(@p0) + 1) ~ '^[0-9]{1,9}$'", prefix);
             return prefix + (Convert.ToInt32(n) + 1).ToString("000");
         }
 
