@@ -1,5 +1,5 @@
-// Replaces ClassLibraryMD.PropChgEvtHandler from an outside library that is not part of this tree:
-// only PropertyNameOf, which the stype_l and SType_UserConfig entities call, is provided.
+// ClassLibraryMD.PropChgEvtHandler, which the stype_l and SType_UserConfig entities call and this
+// tree doesn't hold: only PropertyNameOf, the name of the member in () => this.Name.
 namespace ClassLibraryMD
 {
 	using System;
@@ -9,12 +9,7 @@ namespace ClassLibraryMD
 	{
 		public static string PropertyNameOf<T>(Expression<Func<T>> property)
 		{
-			var body = property.Body as MemberExpression;
-			if (body == null)
-			{
-				throw new ArgumentException("The expression must be a member access, as in () => this.Name.", "property");
-			}
-			return body.Member.Name;
+			return ((MemberExpression)property.Body).Member.Name;
 		}
 	}
 }
