@@ -54,3 +54,79 @@ EXCEPTION WHEN others THEN
     RETURN '';
 END
 $$ LANGUAGE plpgsql;
+
+-- Handlers
+-- Bill headers (EVTAVIA.Models.BillIndex; the columns the usage queries read)
+CREATE SEQUENCE IF NOT EXISTS dbo.billindex_billnumberid_seq;
+CREATE TABLE IF NOT EXISTS dbo.billindex (
+    billnumberid numeric(10,0) NOT NULL DEFAULT nextval('dbo.billindex_billnumberid_seq') PRIMARY KEY,
+    billdate timestamp NOT NULL,
+    billcode varchar(200) NOT NULL,
+    btypeid varchar(50),
+    ktypeid varchar(50),
+    draft boolean NOT NULL,
+    stypeid varchar(50)
+);
+
+-- Payment lines of a bill (EVTAVIA.PayBill): the account (voucher) paid with and the amount
+CREATE TABLE IF NOT EXISTS dbo.paybill (
+    billnumberid numeric(10,0) NOT NULL,
+    atypeid varchar(50),
+    total numeric(24,10),
+    comment varchar(255),
+    id serial PRIMARY KEY,
+    stypeid varchar(50),
+    vipcardid int
+);
+
+-- Goods lines of overflow (stock gain) bills (EVTAVIA.Models.overflowBill)
+CREATE TABLE IF NOT EXISTS dbo.overflowbill (
+    billnumberid numeric(10,0) NOT NULL,
+    ptypeid varchar(50),
+    qty numeric(24,10),
+    comment varchar(255),
+    id serial PRIMARY KEY,
+    price numeric(24,10),
+    total numeric(24,10),
+    stypeid varchar(50)
+);
+
+-- Voucher usage of pay bills for /NL_PayBill_MC.ashx: posted (non-draft) bills' payment lines,
+-- filtered by each non-empty argument (command: part of the bill code; BTypeSort: the unit's class,
+-- whose typeId starts each of its units' typeIds), newest first; rows start+1 .. start+limit
+-- (no limit when empty), each carrying TotalCount, the number of matching lines.
+CREATE OR REPLACE FUNCTION dbo.up_get_vouchersuse_mc(p_command text, p_warehouseid text, p_btypeid text,
+    p_btypesort text, p_stypeid text, p_start text, p_limit text)
+RETURNS TABLE (billnumberid numeric, billcode varchar, billdate timestamp, btypeid varchar, ktypeid varchar,
+    stypeid varchar, atypeid varchar, total numeric, vipcardid int, comment varchar, totalcount bigint) AS $$
+    SELECT b.billnumberid, b.billcode, b.billdate, b.btypeid, b.ktypeid, p.stypeid, p.atypeid, p.total, p.vipcardid,
+           p.comment, count(*) OVER ()
+    FROM dbo.paybill p JOIN dbo.billindex b ON b.billnumberid = p.billnumberid
+    WHERE NOT b.draft
+      AND (coalesce(p_command, '') = '' OR strpos(b.billcode, p_command) > 0)
+      AND (coalesce(p_warehouseid, '') = '' OR b.ktypeid = p_warehouseid)
+      AND (coalesce(p_btypeid, '') = '' OR b.btypeid = p_btypeid)
+      AND (coalesce(p_btypesort, '') = '' OR left(b.btypeid, length(p_btypesort)) = p_btypesort)
+      AND (coalesce(p_stypeid, '') = '' OR p.stypeid = p_stypeid)
+    ORDER BY b.billdate DESC, b.billnumberid DESC, p.id
+    OFFSET coalesce(nullif(p_start, '')::int, 0) LIMIT nullif(p_limit, '')::int
+$$ LANGUAGE sql;
+
+-- Overflow-bill usage for /NL_OverflowBill_MC.ashx: the goods lines of posted overflow bills, with the
+-- same filters, order, paging and TotalCount as dbo.up_get_vouchersuse_mc (spelled as the handler calls it).
+CREATE OR REPLACE FUNCTION dbo.up_get_overfloewuse_mc(p_command text, p_warehouseid text, p_btypeid text,
+    p_btypesort text, p_stypeid text, p_start text, p_limit text)
+RETURNS TABLE (billnumberid numeric, billcode varchar, billdate timestamp, btypeid varchar, ktypeid varchar,
+    stypeid varchar, ptypeid varchar, qty numeric, price numeric, total numeric, comment varchar, totalcount bigint) AS $$
+    SELECT b.billnumberid, b.billcode, b.billdate, b.btypeid, b.ktypeid, o.stypeid, o.ptypeid, o.qty, o.price, o.total,
+           o.comment, count(*) OVER ()
+    FROM dbo.overflowbill o JOIN dbo.billindex b ON b.billnumberid = o.billnumberid
+    WHERE NOT b.draft
+      AND (coalesce(p_command, '') = '' OR strpos(b.billcode, p_command) > 0)
+      AND (coalesce(p_warehouseid, '') = '' OR b.ktypeid = p_warehouseid)
+      AND (coalesce(p_btypeid, '') = '' OR b.btypeid = p_btypeid)
+      AND (coalesce(p_btypesort, '') = '' OR left(b.btypeid, length(p_btypesort)) = p_btypesort)
+      AND (coalesce(p_stypeid, '') = '' OR o.stypeid = p_stypeid)
+    ORDER BY b.billdate DESC, b.billnumberid DESC, o.id
+    OFFSET coalesce(nullif(p_start, '')::int, 0) LIMIT nullif(p_limit, '')::int
+$$ LANGUAGE sql;

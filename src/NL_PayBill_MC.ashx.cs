@@ -5,14 +5,9 @@ using System.Data.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using System.Text; using System.IO; 
-using BLL;
-using Model;
-using DBUtility;
-using MyClassLibrary5;
+using EVTAVIA.DBUtility;
 using System.Web.SessionState;
-using Model.ModelView;
 using EVTAVIA;
-using ClassLibrary1;
 using System.Security.Cryptography;
 
 

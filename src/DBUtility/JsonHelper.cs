@@ -30,5 +30,26 @@ namespace EVTAVIA.DBUtility
             result["rows"] = first != null ? first.Value : rows;
             return result.ToString(Formatting.None);
         }
+
+        /// <summary>
+        /// ExtJS 分页结果：执行 sql（values 依次为 @p0、@p1 …），返回 {status,msg,total,rows}。
+        /// 结果集带 TotalCount 列时（过程分页）total 取其值并从 rows 中去掉该列，否则取行数
+        /// </summary>
+        public string GetJson_4(string status, string msg, string sql, out string total, object[] values)
+        {
+            DataTable dt = DBHelper.DBHelperSQL.Query(sql, values ?? new object[0]);
+            total = dt.Rows.Count.ToString();
+            if (dt.Columns.Contains("TotalCount"))
+            {
+                if (dt.Rows.Count > 0) total = dt.Rows[0]["TotalCount"].ToString();
+                dt.Columns.Remove("TotalCount");
+            }
+            JObject result = new JObject();
+            result["status"] = status;
+            result["msg"] = msg;
+            result["total"] = long.Parse(total);
+            result["rows"] = JArray.FromObject(dt);
+            return result.ToString(Formatting.None);
+        }
     }
 }
