@@ -677,7 +677,7 @@ namespace EVTAVIA.Controllers
             string myCode = Request["myCode"] == null ? "" : Request["myCode"];
             if (!string.IsNullOrEmpty(empName))
             {
-                DataTable dt = BLL.employee_bll.Bill_SearchPos(1, 20, LoginId, LoginName, ZTCode, PassWord, null, "", empName, myCode, "",2);
+                DataTable dt = BLL.employee_bll.Bill_SearchPos(1, 20, LoginId, LoginName, ZTCode, PassWord, null, "", empName, "", "", 2, myCode);
                 if (dt != null && dt.Rows.Count == 1)
                 {
                     IList<Model.G3.Emp_EmployeeSet> list = ModelConvertHelper<Model.G3.Emp_EmployeeSet>.ConvertToModel(dt);

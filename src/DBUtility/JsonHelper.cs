@@ -30,5 +30,12 @@ namespace EVTAVIA.DBUtility
             result["rows"] = first != null ? first.Value : rows;
             return result.ToString(Formatting.None);
         }
+
+        /// <summary>DataTable 的各行转为 列名→值 的列表（序列化为 JSON 数组）</summary>
+        public object Dt2Json(DataTable dt)
+        {
+            return dt.Rows.Cast<DataRow>().Select(row => dt.Columns.Cast<DataColumn>()
+                .ToDictionary(c => c.ColumnName, c => row[c] == System.DBNull.Value ? null : row[c])).ToList();
+        }
     }
 }
