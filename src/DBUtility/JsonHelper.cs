@@ -51,5 +51,12 @@ namespace EVTAVIA.DBUtility
             result["rows"] = JArray.FromObject(dt);
             return result.ToString(Formatting.None);
         }
+
+        /// <summary>DataTable 的各行转为 列名→值 的列表（序列化为 JSON 数组）</summary>
+        public object Dt2Json(DataTable dt)
+        {
+            return dt.Rows.Cast<DataRow>().Select(row => dt.Columns.Cast<DataColumn>()
+                .ToDictionary(c => c.ColumnName, c => row[c] == System.DBNull.Value ? null : row[c])).ToList();
+        }
     }
 }
