@@ -54,3 +54,60 @@ EXCEPTION WHEN others THEN
     RETURN '';
 END
 $$ LANGUAGE plpgsql;
+
+-- Register
+-- Software registrations (RegSoftware inserts, SaveRegSoftware activates by id)
+CREATE TABLE IF NOT EXISTS dbo.paragraph (
+    id           varchar(200) PRIMARY KEY DEFAULT gen_random_uuid()::text,
+    packyid      varchar(50),
+    sex          varchar(10),
+    telname      varchar(50),
+    workplace    varchar(100),
+    workposition varchar(50),
+    telno        varchar(50),
+    telnumber    varchar(50),
+    telnno       varchar(50),
+    email        varchar(100),
+    password     varchar(32),
+    productinfo  varchar(20),
+    virtualname  varchar(200),
+    districtid   varchar(50),
+    townid       varchar(50),
+    timelimit    varchar(20),
+    registerid   varchar(50),
+    imeicode     varchar(200)
+);
+
+-- Provinces (upperid 'p:01z56a0c11j0c0s001') and their cities (upperid = the province's id)
+CREATE TABLE IF NOT EXISTS dbo.territory (
+    id           varchar(50) PRIMARY KEY,
+    categoryname varchar(100),
+    orderid      int,
+    summary      varchar(200),
+    upperid      varchar(50)
+);
+
+-- Devices registered by staff (registerid = the staff account's id); state '1' = bound
+CREATE TABLE IF NOT EXISTS dbo.i_loguser (
+    id           serial PRIMARY KEY,
+    username     varchar(50),
+    telxno       varchar(50),
+    telnumber    varchar(50),
+    telno        varchar(50),
+    productinfo  varchar(20),
+    imeicode     varchar(200),
+    virtualname  varchar(200),
+    registerid   varchar(50),
+    state        varchar(10) DEFAULT '0',
+    billnumberid varchar(50)
+);
+
+-- Recovers the device ids of the comma-separated bill numbers that the staff member registered: their rows are deleted
+CREATE OR REPLACE FUNCTION dbo.recovery_otherimaeeid("imeicodeArray" text, "userGuid" text) RETURNS TABLE (recovered bigint) AS $$
+    WITH d AS (
+        DELETE FROM dbo.i_loguser
+        WHERE billnumberid = ANY(string_to_array("imeicodeArray", ',')) AND registerid = "userGuid"
+        RETURNING 1
+    )
+    SELECT count(*) FROM d
+$$ LANGUAGE sql;

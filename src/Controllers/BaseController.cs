@@ -230,6 +230,26 @@ namespace EVTAVIA.Controllers
             string account = filterContext.HttpContext.User.Identity.Name;
             string sessionAccount = string.Empty;
         }
+
+        /// <summary>
+        /// 注册：countSql 数出的同样的注册已有（count &gt; 0）时不注册；否则向 table 的 columns 插入 values（SQL 文本），
+        /// 插入后 countSql 数得比 count 多才算成功
+        /// </summary>
+        protected bool Register(int count, string countSql, string table, string columns, string values)
+        {
+            if (count > 0) return false;
+            BLL.DatabaseOperation.ExecuteSql("insert into " + table + " (" + columns + ") values (" + values + ")");
+            return Convert.ToInt32(BLL.DatabaseOperation.excutescalar(countSql)) > count;
+        }
+
+        /// <summary>
+        /// 激活：有注册（count &gt; 0）且给了注册号 id 时，把 table 中 where 的行的 column 设为 value（SQL 文本）并执行 setter；改到行才算成功
+        /// </summary>
+        protected bool signin(int count, string id, string table, string column, string value, string setter, string where)
+        {
+            if (count <= 0 || string.IsNullOrEmpty(id)) return false;
+            return BLL.DatabaseOperation.ExecuteSql("update " + table + " set " + column + " = " + value + ", " + setter + " where " + where) > 0;
+        }
     }
 
     /// <summary>

@@ -30,5 +30,11 @@ namespace EVTAVIA.DBUtility
             result["rows"] = first != null ? first.Value : rows;
             return result.ToString(Formatting.None);
         }
+
+        /// <summary>DataTable 的 JSON 数组（Json.NET）</summary>
+        public string DataTableToJsonWithJsonNet(DataTable dt)
+        {
+            return JsonConvert.SerializeObject(dt);
+        }
     }
 }
