@@ -58,5 +58,11 @@ namespace EVTAVIA.DBUtility
             return dt.Rows.Cast<DataRow>().Select(row => dt.Columns.Cast<DataColumn>()
                 .ToDictionary(c => c.ColumnName, c => row[c] == System.DBNull.Value ? null : row[c])).ToList();
         }
+
+        /// <summary>DataTable 的 JSON 数组（Json.NET）</summary>
+        public string DataTableToJsonWithJsonNet(DataTable dt)
+        {
+            return JsonConvert.SerializeObject(dt);
+        }
     }
 }
