@@ -1,14 +1,12 @@
 using System;
-using System.Configuration;
 using System.Data;
-using System.Data.Common;
 using System.Linq;
 using EVTAVIA.DBHelper;
 
 namespace EVTAVIA.BLL
 {
     /// <summary>
-    /// 执行 SQL：查询经 DBHelperSQL，写入经 Web.config 中 A8_DataTOPV98 的 providerName 所指的提供程序
+    /// 执行 SQL（经 DBHelperSQL）
     /// </summary>
     public class DatabaseOperation
     {
@@ -28,25 +26,7 @@ namespace EVTAVIA.BLL
         /// <summary>执行 insert/update/delete，values 依次为参数 @p0、@p1 …；返回影响行数</summary>
         public static int ExecuteSql(string sql, params object[] values)
         {
-            ConnectionStringSettings setting = ConfigurationManager.ConnectionStrings["A8_DataTOPV98"];
-            DbProviderFactory factory = DbProviderFactories.GetFactory(setting.ProviderName);
-            using (DbConnection conn = factory.CreateConnection())
-            {
-                conn.ConnectionString = setting.ConnectionString;
-                conn.Open();
-                using (DbCommand cmd = conn.CreateCommand())
-                {
-                    cmd.CommandText = sql;
-                    for (int i = 0; i < values.Length; i++)
-                    {
-                        DbParameter p = cmd.CreateParameter();
-                        p.ParameterName = "@p" + i;
-                        p.Value = values[i] ?? DBNull.Value;
-                        cmd.Parameters.Add(p);
-                    }
-                    return cmd.ExecuteNonQuery();
-                }
-            }
+            return DBHelperSQL.Execute(sql, values);
         }
     }
 

@@ -60,7 +60,8 @@ namespace EVTAVIA.DBHelper
             }
         }
 
-        private static int Execute(string sql, params object[] values)
+        /// <summary>执行 insert/update/delete，values 依次为参数 @p0、@p1 …；返回影响行数</summary>
+        public static int Execute(string sql, params object[] values)
         {
             using (DbConnection conn = Open())
             using (DbCommand cmd = CreateCommand(conn, sql, values))
