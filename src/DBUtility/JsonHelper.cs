@@ -31,6 +31,40 @@ namespace EVTAVIA.DBUtility
             return result.ToString(Formatting.None);
         }
 
+        /// <summary>
+        /// ExtJS 分页结果：执行 sql（values 依次为 @p0、@p1 …），返回 {status,msg,total,rows}。
+        /// 结果集带 TotalCount 列时（过程分页）total 取其值并从 rows 中去掉该列，否则取行数
+        /// </summary>
+        public string GetJson_4(string status, string msg, string sql, out string total, object[] values)
+        {
+            DataTable dt = DBHelper.DBHelperSQL.Query(sql, values ?? new object[0]);
+            total = dt.Rows.Count.ToString();
+            if (dt.Columns.Contains("TotalCount"))
+            {
+                if (dt.Rows.Count > 0) total = dt.Rows[0]["TotalCount"].ToString();
+                dt.Columns.Remove("TotalCount");
+            }
+            JObject result = new JObject();
+            result["status"] = status;
+            result["msg"] = msg;
+            result["total"] = long.Parse(total);
+            result["rows"] = JArray.FromObject(dt);
+            return result.ToString(Formatting.None);
+        }
+
+        /// <summary>DataTable 的各行转为 列名→值 的列表（序列化为 JSON 数组）</summary>
+        public object Dt2Json(DataTable dt)
+        {
+            return dt.Rows.Cast<DataRow>().Select(row => dt.Columns.Cast<DataColumn>()
+                .ToDictionary(c => c.ColumnName, c => row[c] == System.DBNull.Value ? null : row[c])).ToList();
+        }
+
+        /// <summary>DataTable 的 JSON 数组（Json.NET）</summary>
+        public string DataTableToJsonWithJsonNet(DataTable dt)
+        {
+            return JsonConvert.SerializeObject(dt);
+        }
+
         /// <summary>DataSet 转 JSON：{"表名":[{列:值,...},...]}；null 为 {}</summary>
         public string JsonForDataSet(DataSet ds)
         {
