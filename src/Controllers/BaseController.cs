@@ -5,6 +5,7 @@ using System.Web.SessionState;
 using System.Security.Principal;
 using System.Web.Security;
 using System.Data;
+using System.Linq;
 using Newtonsoft.Json;
 using EVTAVIA.DBHelper;
 using EVTAVIA.DBUtility;
@@ -229,6 +230,57 @@ namespace EVTAVIA.Controllers
         {
             string account = filterContext.HttpContext.User.Identity.Name;
             string sessionAccount = string.Empty;
+        }
+
+        /// <summary>当前登录员工的编号（同 LoginId）</summary>
+        public string UserId
+        {
+            get { return LoginId; }
+        }
+
+        /// <summary>当前登录员工的账号（同 LoginName）</summary>
+        public string UserName
+        {
+            get { return LoginName; }
+        }
+
+        /// <summary>登录时 dbo.F_Login 返回的 RootId（Users/Index 写入 Session）</summary>
+        protected string pid
+        {
+            get { return Session["RootId"] as string; }
+        }
+
+        /// <summary>DataTable 转为 .xls 工作簿：首行为列名，数字列写成数字</summary>
+        protected NPOI.HSSF.UserModel.HSSFWorkbook ExcelText(DataTable dt)
+        {
+            var workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var sheet = workbook.CreateSheet(string.IsNullOrEmpty(dt.TableName) ? "Sheet1" : dt.TableName);
+            var header = sheet.CreateRow(0);
+            for (int c = 0; c < dt.Columns.Count; c++) header.CreateCell(c).SetCellValue(dt.Columns[c].ColumnName);
+            for (int r = 0; r < dt.Rows.Count; r++)
+            {
+                var row = sheet.CreateRow(r + 1);
+                for (int c = 0; c < dt.Columns.Count; c++)
+                {
+                    object v = dt.Rows[r][c];
+                    if (v == DBNull.Value) continue;
+                    if (v is int || v is long || v is short || v is decimal || v is double || v is float) row.CreateCell(c).SetCellValue(Convert.ToDouble(v));
+                    else row.CreateCell(c).SetCellValue(Convert.ToString(v));
+                }
+            }
+            return workbook;
+        }
+
+        /// <summary>
+        /// 登录员工可用的基础资料编号（"BTypeID"：dbo.Belrator_BRight 中启用的客户），逗号分隔、带引号，可直接放进 in (...)；
+        /// 没有限制时为 "0"（全部）
+        /// </summary>
+        protected string GetLoginBillTypeInfo(string field)
+        {
+            if (!"BTypeID".Equals(field, StringComparison.OrdinalIgnoreCase)) return "0";
+            DataTable dt = DBHelperSQL.Query("SELECT rightid FROM dbo.belrator_bright WHERE etypeid = @p0 AND coalesce(rstate,'1') <> '0' ORDER BY rightid", UserId ?? "");
+            if (dt.Rows.Count == 0) return "0";
+            return string.Join(",", dt.Rows.Cast<DataRow>().Select(r => "'" + Convert.ToString(r[0]).Replace("'", "''") + "'"));
         }
     }
 

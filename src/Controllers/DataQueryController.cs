@@ -1,4 +1,3 @@
-using Model;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -24,7 +23,6 @@ using EVTAVIA.DBUtility;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using NPOI.SS.Formula.Functions;
-using EVTAVIA.Services;
 
 namespace EVTAVIA.Controllers
 {
@@ -385,6 +383,7 @@ namespace EVTAVIA.Controllers
         /// <param name="Password"></param>
         /// <param name="lv"></param>
         /// <returns></returns>
+        [NonAction]
         public string ZipFile(string[] files, string zipedFileName, string Password, int lv)
         {
             //“files[]”中每个字符串的格式是这样的：filename|filepath
@@ -416,6 +415,7 @@ namespace EVTAVIA.Controllers
         /// </summary>
         /// <param name="files"></param>
         /// <param name="s"></param>
+        [NonAction]
         public void ZipFileDictory(string[] files, ZipOutputStream s)
         {
             foreach (string file in files)
@@ -847,7 +847,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "商机表.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -993,7 +993,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "考勤统计.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1085,7 +1085,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "签到统计.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1174,7 +1174,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "员工考勤计算统计.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1289,7 +1289,7 @@ namespace EVTAVIA.Controllers
         {
             Data_QueryDAO customercard = new Data_QueryDAO();
             var datastr = customercard.GetCustomerCardInfoByStat(btypeid, loginid, begindate, enddate);
-            var result = JsonConvert.SerializeObject(new { message = datastr.ToString(), message1 = UserName });
+            var result = JsonConvert.SerializeObject(new { message = JsonConvert.SerializeObject(datastr), message1 = UserName });
             return Content(result);
         }
         #endregion
@@ -1303,7 +1303,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "名片統計.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1348,7 +1348,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "名片管理.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1449,7 +1449,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "打卡记录.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1536,7 +1536,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "客户产品库存.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1671,7 +1671,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "客户签到统计.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1768,7 +1768,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "客戶滙報.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1916,7 +1916,7 @@ namespace EVTAVIA.Controllers
 
                         var path = Server.MapPath("/ExcelDownload/" + "销售单签收高低点统计.xls");//设置路径
                         var workbook = ExcelText(dt);
-                        using (var fs = System.IO.File.OpenWrite(path))
+                        using (var fs = System.IO.File.Create(path))
                         {
                             workbook.Write(fs);
                         }
@@ -1985,7 +1985,7 @@ namespace EVTAVIA.Controllers
                     {
                         var path = Server.MapPath("/ExcelDownload/" + "销售单签收高低点统计单据详细.xls");//设置路径
                         var workbook = ExcelText(dt);
-                        using (var fs = System.IO.File.OpenWrite(path))
+                        using (var fs = System.IO.File.Create(path))
                         {
                             workbook.Write(fs);
                         }

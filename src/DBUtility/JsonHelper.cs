@@ -30,5 +30,11 @@ namespace EVTAVIA.DBUtility
             result["rows"] = first != null ? first.Value : rows;
             return result.ToString(Formatting.None);
         }
+
+        /// <summary>EasyUI 分页：{"total":total,"rows":[rows 各行]}</summary>
+        public System.Text.StringBuilder DataTableToPagedTableJson(int page, int total, DataTable rows)
+        {
+            return new System.Text.StringBuilder(JsonConvert.SerializeObject(new { total = total, page = page, rows = rows }));
+        }
     }
 }
