@@ -334,7 +334,7 @@ namespace EVTAVIA.Controllers
                 Response.ClearContent();
                 Response.ClearHeaders();
                 Response.BufferOutput = false; //为了demo演示不占内存，所以不缓冲输出，实际应用可以掉此语句
-                Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(Server.MapPath("../tempUpload/压缩包下载的文件.zip"), System.Text.Encoding.UTF8));
+                Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode("压缩包下载的文件.zip", System.Text.Encoding.UTF8));
                 Response.ContentType = ContentType.GetContentType(filePath);    //获取文件类型
                 Response.WriteFile(path);
                 Response.Flush();
