@@ -5,7 +5,6 @@ using System.Web.SessionState;
 using System.Security.Principal;
 using System.Web.Security;
 using System.Data;
-using System.Linq;
 using Newtonsoft.Json;
 using EVTAVIA.DBHelper;
 using EVTAVIA.DBUtility;
@@ -280,7 +279,9 @@ namespace EVTAVIA.Controllers
             if (!"BTypeID".Equals(field, StringComparison.OrdinalIgnoreCase)) return "0";
             DataTable dt = DBHelperSQL.Query("SELECT rightid FROM dbo.belrator_bright WHERE etypeid = @p0 AND coalesce(rstate,'1') <> '0' ORDER BY rightid", UserId ?? "");
             if (dt.Rows.Count == 0) return "0";
-            return string.Join(",", dt.Rows.Cast<DataRow>().Select(r => "'" + Convert.ToString(r[0]).Replace("'", "''") + "'"));
+            string[] ids = new string[dt.Rows.Count];
+            for (int i = 0; i < ids.Length; i++) ids[i] = "'" + Convert.ToString(dt.Rows[i][0]).Replace("'", "''") + "'";
+            return string.Join(",", ids);
         }
     }
 
