@@ -1,4 +1,3 @@
-using Model;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -24,7 +23,6 @@ using EVTAVIA.DBUtility;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using NPOI.SS.Formula.Functions;
-using EVTAVIA.Services;
 
 namespace EVTAVIA.Controllers
 {
@@ -336,7 +334,7 @@ namespace EVTAVIA.Controllers
                 Response.ClearContent();
                 Response.ClearHeaders();
                 Response.BufferOutput = false; //为了demo演示不占内存，所以不缓冲输出，实际应用可以掉此语句
-                Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(Server.MapPath("../tempUpload/压缩包下载的文件.zip"), System.Text.Encoding.UTF8));
+                Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode("压缩包下载的文件.zip", System.Text.Encoding.UTF8));
                 Response.ContentType = ContentType.GetContentType(filePath);    //获取文件类型
                 Response.WriteFile(path);
                 Response.Flush();
@@ -847,7 +845,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "商机表.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -993,7 +991,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "考勤统计.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1085,7 +1083,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "签到统计.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1174,7 +1172,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "员工考勤计算统计.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1289,7 +1287,7 @@ namespace EVTAVIA.Controllers
         {
             Data_QueryDAO customercard = new Data_QueryDAO();
             var datastr = customercard.GetCustomerCardInfoByStat(btypeid, loginid, begindate, enddate);
-            var result = JsonConvert.SerializeObject(new { message = datastr.ToString(), message1 = UserName });
+            var result = JsonConvert.SerializeObject(new { message = JsonConvert.SerializeObject(datastr), message1 = UserName });
             return Content(result);
         }
         #endregion
@@ -1303,7 +1301,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "名片統計.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1348,7 +1346,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "名片管理.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1449,7 +1447,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "打卡记录.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1536,7 +1534,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "客户产品库存.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1671,7 +1669,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "客户签到统计.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1768,7 +1766,7 @@ namespace EVTAVIA.Controllers
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "客戶滙報.xls");//设置路径
                     var workbook = ExcelText(avgtable);
-                    using (var fs = System.IO.File.OpenWrite(path))
+                    using (var fs = System.IO.File.Create(path))
                     {
                         workbook.Write(fs);
                         fs.Close();
@@ -1916,7 +1914,7 @@ namespace EVTAVIA.Controllers
 
                         var path = Server.MapPath("/ExcelDownload/" + "销售单签收高低点统计.xls");//设置路径
                         var workbook = ExcelText(dt);
-                        using (var fs = System.IO.File.OpenWrite(path))
+                        using (var fs = System.IO.File.Create(path))
                         {
                             workbook.Write(fs);
                         }
@@ -1985,7 +1983,7 @@ namespace EVTAVIA.Controllers
                     {
                         var path = Server.MapPath("/ExcelDownload/" + "销售单签收高低点统计单据详细.xls");//设置路径
                         var workbook = ExcelText(dt);
-                        using (var fs = System.IO.File.OpenWrite(path))
+                        using (var fs = System.IO.File.Create(path))
                         {
                             workbook.Write(fs);
                         }

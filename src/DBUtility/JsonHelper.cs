@@ -70,5 +70,11 @@ namespace EVTAVIA.DBUtility
         {
             return ds == null ? "{}" : JsonConvert.SerializeObject(ds);
         }
+
+        /// <summary>EasyUI 分页：{"total":total,"rows":[rows 各行]}</summary>
+        public System.Text.StringBuilder DataTableToPagedTableJson(int page, int total, DataTable rows)
+        {
+            return new System.Text.StringBuilder(JsonConvert.SerializeObject(new { total = total, page = page, rows = rows }));
+        }
     }
 }
