@@ -4,7 +4,6 @@ using System.IO;
 using System.Web;
 using System.Web.Mvc;
 using EVTAVIA.DBUtility;
-using ClassLibraryMD.OMS;
 using System.Data;
 using EVTAVIA.Model;
 using EVTAVIA.Common;
@@ -14,7 +13,6 @@ using System.Collections;
 using System.Data.SqlClient;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Security.Cryptography;
-using ICSharpCode.SharpZipLib.Checksums;
 using System.Web.Script.Serialization;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -145,7 +143,7 @@ namespace EVTAVIA.Controllers
         {
             value = Post("val");
             field = Post("field");
-            typeid = (string)Session["Post"];
+            typeid = Post("typeid");
             return Content(HanderResult(new ShopBLL().SetPriceOrQtyOrComment(value, field, typeid), "修改成功！"));
         }
 

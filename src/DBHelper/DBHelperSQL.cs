@@ -163,5 +163,25 @@ namespace EVTAVIA.DBHelper
             if (!m.Success || m.Groups[2].Value != "delete") throw new ArgumentException(expr);
             return Execute("DELETE FROM " + TableOf<T>() + " WHERE " + m.Groups[3].Value);
         }
+
+        /// <summary>分页：ds 第一张表取第 page 页，返回 [0] DataSet、[1] 分页信息（同 QueryToEntity(sql,…)）</summary>
+        public static IList<object> QueryToEntity(DataSet ds, int pagesize, int page)
+        {
+            DataTable all = ds.Tables[0];
+            DataSet paged = new DataSet();
+            paged.Tables.Add(PageTable(all, page, pagesize));
+            DataTable info = new DataTable();
+            info.Columns.Add("total", typeof(int));
+            info.Columns.Add("page", typeof(int));
+            info.Columns.Add("pagesize", typeof(int));
+            info.Rows.Add(all.Rows.Count, page, pagesize);
+            return new List<object> { paged, info };
+        }
+
+        /// <summary>执行增删改，values 依次为 @p0、@p1 …，返回影响行数</summary>
+        public static int ExecuteSql(string sql, params object[] values)
+        {
+            return Execute(sql, values);
+        }
     }
 }

@@ -30,5 +30,51 @@ namespace EVTAVIA.DBUtility
             result["rows"] = first != null ? first.Value : rows;
             return result.ToString(Formatting.None);
         }
+
+        /// <summary>
+        /// 表的各行：[0] 为逗号连接的行对象（不带方括号，调用方自行加 []），[1] 为行数
+        /// </summary>
+        public string[] DataTableToJson(DataTable dt)
+        {
+            JArray rows = JArray.FromObject(dt);
+            return new string[] { string.Join(",", rows.Select(r => r.ToString(Formatting.None))), rows.Count.ToString() };
+        }
+
+        /// <summary>
+        /// 导出 Excel（.xls）：标题行、列名行、master 各行；给了 detail 时，每个 master 行下面列出 detail 中 keyColumn 值相同的行。返回文件的物理路径
+        /// </summary>
+        public string ExportMasterList(DataTable master, DataTable detail, string keyColumn, string title, string sheetName)
+        {
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet(sheetName);
+            int r = 0;
+            sheet.CreateRow(r++).CreateCell(0).SetCellValue(title);
+            WriteRow(sheet.CreateRow(r++), master.Columns.Cast<DataColumn>().Select(c => (object)c.ColumnName));
+            foreach (DataRow row in master.Rows)
+            {
+                WriteRow(sheet.CreateRow(r++), row.ItemArray);
+                if (detail == null || string.IsNullOrEmpty(keyColumn)) continue;
+                foreach (DataRow d in detail.Rows)
+                {
+                    if (Equals(d[keyColumn].ToString(), row[keyColumn].ToString()))
+                        WriteRow(sheet.CreateRow(r++), new object[] { "" }.Concat(d.ItemArray));
+                }
+            }
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString("N") + ".xls");
+            using (System.IO.FileStream fs = System.IO.File.Create(path))
+            {
+                book.Write(fs);
+            }
+            return path;
+        }
+
+        private static void WriteRow(NPOI.SS.UserModel.IRow row, System.Collections.Generic.IEnumerable<object> values)
+        {
+            int c = 0;
+            foreach (object v in values)
+            {
+                row.CreateCell(c++).SetCellValue(v == null || v == System.DBNull.Value ? "" : v.ToString());
+            }
+        }
     }
 }
