@@ -333,9 +333,9 @@ namespace BLL
             string billId = GetNewCode(new string[] { "BF" });
             DBHelperSQL.ExecuteSql("INSERT INTO dbo.belrator_embaicusplan (billid, etypeid, name, etypename, billdate, enddate, loginid, obgate1, obgate2, deleted) VALUES (@p0, @p1, @p2, (SELECT max(fullname) FROM dbo.belrator_employee WHERE typeid_ = @p1), @p3, @p4, @p5, @p6, @p7, '0')",
                 billId, usid, (string)data["name"] ?? "", (string)data["date"] ?? DateTime.Now.ToString("yyyy-MM-dd"), (string)data["endDate"] ?? "", Account, Unit, Senior);
-            AddCustomers(billId, btypeids, btypenames);
-            DBHelperSQL.ExecuteSql("INSERT INTO dbo.belrator_embaicusplan_list (billid, customerid, customername, sort, lodeid) SELECT @p0, d.customerid, d.customername, d.sort, d.lodeid FROM dbo.belrator_embaicusplan_list d WHERE d.billid = @p1 AND NOT EXISTS (SELECT 1 FROM dbo.belrator_embaicusplan_list x WHERE x.billid = @p0 AND x.customerid = d.customerid)",
+            DBHelperSQL.ExecuteSql("INSERT INTO dbo.belrator_embaicusplan_list (billid, customerid, customername, sort, lodeid) SELECT @p0, d.customerid, d.customername, d.sort, d.lodeid FROM dbo.belrator_embaicusplan_list d WHERE d.billid = @p1",
                 billId, Draft(usid));
+            AddCustomers(billId, btypeids, btypenames);
             DBHelperSQL.ExecuteSql("DELETE FROM dbo.belrator_embaicusplan_list WHERE billid = @p0", Draft(usid));
             return billId;
         }
