@@ -18,8 +18,9 @@ namespace EVTAVIA.Tests
         static async Task<(HttpClient client, string account, string unit)> SignIn(string name, string zu = null)
         {
             string unit = name + "u" + Site.Run;
-            string account = Site.Account(name, "pw", unit: unit);
-            Site.Sql("UPDATE dbo.x_admin SET zu = $1 WHERE adminname = $2", zu ?? "g" + account, account);
+            string account = name + Site.Run;
+            Site.Sql("INSERT INTO dbo.x_admin (adminname, adminpwd, admintype, real_name, zu, state) VALUES ($1, decode(md5('pw'), 'hex'), $2, $3, $4, 1)",
+                account, unit, name, zu ?? "g" + account);
             return (await Site.SignIn(account, "pw"), account, unit);
         }
 
