@@ -117,15 +117,9 @@ namespace EVTAVIA.DBHelper
         /// </summary>
         public static IList<object> QueryToEntity(string sql, int pagesize, int page)
         {
-            DataTable all = Query(sql);
             DataSet ds = new DataSet();
-            ds.Tables.Add(PageTable(all, page, pagesize));
-            DataTable info = new DataTable();
-            info.Columns.Add("total", typeof(int));
-            info.Columns.Add("page", typeof(int));
-            info.Columns.Add("pagesize", typeof(int));
-            info.Rows.Add(all.Rows.Count, page, pagesize);
-            return new List<object> { ds, info };
+            ds.Tables.Add(Query(sql));
+            return QueryToEntity(ds, pagesize, page);
         }
 
         /// <summary>取第 page 页（从 1 开始），每页 pagesize 行</summary>
@@ -163,6 +157,20 @@ namespace EVTAVIA.DBHelper
             Match m = EntityExpr.Match(expr);
             if (!m.Success || m.Groups[2].Value != "delete") throw new ArgumentException(expr);
             return Execute("DELETE FROM " + TableOf<T>() + " WHERE " + m.Groups[3].Value);
+        }
+
+        /// <summary>分页：ds 第一张表取第 page 页，返回 [0] 当前页数据的 DataSet，[1] 分页信息 DataTable（total、page、pagesize）</summary>
+        public static IList<object> QueryToEntity(DataSet ds, int pagesize, int page)
+        {
+            DataTable all = ds.Tables[0];
+            DataSet paged = new DataSet();
+            paged.Tables.Add(PageTable(all, page, pagesize));
+            DataTable info = new DataTable();
+            info.Columns.Add("total", typeof(int));
+            info.Columns.Add("page", typeof(int));
+            info.Columns.Add("pagesize", typeof(int));
+            info.Rows.Add(all.Rows.Count, page, pagesize);
+            return new List<object> { paged, info };
         }
     }
 }
