@@ -10,7 +10,7 @@ namespace EVTAVIA.Tests
 {
     public class CommonSelectorTests
     {
-        static readonly string R = Site.Run;
+        static readonly string R = "sl" + Site.Run;
         static readonly string Unit = "sel" + R;
         static readonly string Me = Site.Account("sel", "pw", unit: Unit);
         static readonly Lazy<Task<HttpClient>> Signed = new(() => { Seed(); return Site.SignIn(Me, "pw"); });
