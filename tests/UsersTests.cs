@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Net;
 using System.Text.Json;
 using System.Threading.Tasks;
@@ -94,11 +95,17 @@ namespace EVTAVIA.Tests
             string second = Site.Account("second", "x", unit: unit);
             Site.Account("foreign", "x", unit: "elsewhere" + Site.Run);
             var client = await Site.SignIn(first, "pw4");
-            using var page2 = JsonDocument.Parse(await client.GetStringAsync("/Users/GetAdminList?pagesize=1&page=2"));
-            Assert.Equal(2, page2.RootElement.GetProperty("total").GetInt32());
-            var rows = page2.RootElement.GetProperty("rows");
-            Assert.Equal(1, rows.GetArrayLength());
-            Assert.Equal(second, rows[0].GetProperty("account").GetString());
+            var accounts = new List<string>();
+            foreach (int page in new[] { 1, 2 })
+            {
+                using var json = JsonDocument.Parse(await client.GetStringAsync("/Users/GetAdminList?pagesize=1&page=" + page));
+                Assert.Equal(2, json.RootElement.GetProperty("total").GetInt32());
+                var rows = json.RootElement.GetProperty("rows");
+                Assert.Equal(1, rows.GetArrayLength());
+                accounts.Add(rows[0].GetProperty("account").GetString());
+            }
+            accounts.Sort();
+            Assert.Equal(new List<string> { first, second }, accounts);
         }
 
         [Fact]
