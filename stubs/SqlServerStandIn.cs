@@ -1,7 +1,7 @@
 // Stand-in for SQL Server (System.Data.SqlClient), which can't be had here: an ADO.NET provider
 // (DbProviderFactory, registered in Web.config under <system.data><DbProviderFactories> with the
 // invariant name "Stubs.SqlServer") that runs the project's SQL on PostgreSQL through Npgsql.
-// Its connections, commands, parameters, data adapters and command builders wrap Npgsql's.
+// Its connections, commands, parameters and data adapters wrap Npgsql's.
 // The command rewrites only the T-SQL forms that the project's given SQL uses and PostgreSQL
 // can't read, and hands everything else on to Npgsql unchanged:
 //   [name]                          -> "name" (lower-cased, as PostgreSQL folds unquoted names)
@@ -26,7 +26,6 @@ namespace Stubs.SqlServer
         public override DbCommand CreateCommand() { return new SqlServerStandInCommand(); }
         public override DbParameter CreateParameter() { return new NpgsqlParameter(); }
         public override DbDataAdapter CreateDataAdapter() { return new SqlServerStandInDataAdapter(); }
-        public override DbCommandBuilder CreateCommandBuilder() { return new SqlServerStandInCommandBuilder(); }
         public override DbConnectionStringBuilder CreateConnectionStringBuilder() { return new NpgsqlConnectionStringBuilder(); }
     }
 
@@ -222,55 +221,5 @@ namespace Stubs.SqlServer
 
     public sealed class SqlServerStandInDataAdapter : DbDataAdapter
     {
-        public SqlServerStandInDataAdapter() { }
-        public SqlServerStandInDataAdapter(SqlServerStandInCommand selectCommand) { SelectCommand = selectCommand; }
-
-        public event EventHandler<RowUpdatingEventArgs> RowUpdating;
-        public event EventHandler<RowUpdatedEventArgs> RowUpdated;
-
-        protected override void OnRowUpdating(RowUpdatingEventArgs value)
-        {
-            var handler = RowUpdating;
-            if (handler != null) handler(this, value);
-        }
-
-        protected override void OnRowUpdated(RowUpdatedEventArgs value)
-        {
-            var handler = RowUpdated;
-            if (handler != null) handler(this, value);
-        }
-    }
-
-    // Builds INSERT/UPDATE/DELETE for a data adapter from its SelectCommand, as NpgsqlCommandBuilder does:
-    // names come from PostgreSQL's catalog as they are, so they are quoted with "..." unchanged.
-    public sealed class SqlServerStandInCommandBuilder : DbCommandBuilder
-    {
-        public SqlServerStandInCommandBuilder()
-        {
-            QuotePrefix = "\"";
-            QuoteSuffix = "\"";
-        }
-
-        public SqlServerStandInCommandBuilder(SqlServerStandInDataAdapter adapter) : this() { DataAdapter = adapter; }
-
-        // The builder reuses parameters from command to command: clear the type an earlier use set, so that
-        // Npgsql takes it from the value's CLR type (which Fill gave the DataTable's column).
-        protected override void ApplyParameterInfo(DbParameter parameter, DataRow row, System.Data.StatementType statementType, bool whereClause)
-        {
-            parameter.ResetDbType();
-        }
-
-        protected override string GetParameterName(int parameterOrdinal) { return "@p" + parameterOrdinal; }
-        protected override string GetParameterName(string parameterName) { return "@" + parameterName; }
-        protected override string GetParameterPlaceholder(int parameterOrdinal) { return "@p" + parameterOrdinal; }
-
-        protected override void SetRowUpdatingHandler(DbDataAdapter adapter)
-        {
-            var standIn = (SqlServerStandInDataAdapter)adapter;
-            if (adapter == DataAdapter) standIn.RowUpdating -= OnRowUpdating;
-            else standIn.RowUpdating += OnRowUpdating;
-        }
-
-        private void OnRowUpdating(object sender, RowUpdatingEventArgs e) { RowUpdatingHandler(e); }
     }
 }
