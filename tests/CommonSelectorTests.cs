@@ -18,8 +18,8 @@ namespace EVTAVIA.Tests
         /// <summary>This run's employees (two of this unit, one of another), clients, a store, branches, commodities and tags.</summary>
         static void Seed()
         {
-            Site.Sql("INSERT INTO dbo.employee (btypeid, typeid, fullname, usercode, department, comment) VALUES ($1, $2, '张三' || $5, $3, 'dep' || $5, '经理'), ($1, $4, '李四' || $5, 'E2' || $5, 'other' || $5, NULL), ('x' || $1, 'ex' || $5, '王五' || $5, 'E3' || $5, 'dep' || $5, NULL)",
-                Unit, "e1" + R, Me, "e2" + R, R);
+            Site.Sql("INSERT INTO dbo.employee (btypeid, typeid, fullname, usercode, department, comment) VALUES ($1, $2, '张三' || $5, $3, 'dep' || $5, '经理'), ($1, $4, '李四' || $5, 'E2' || $5, 'other' || $5, NULL), ('x' || $1, 'ex' || $5, '王五' || $5, 'E3' || $5, 'dep' || $5, NULL), ($1, 'e4' || $5, '赵六' || $6, NULL, 'none', NULL)",
+                Unit, "e1" + R, Me, "e2" + R, R, Site.Run);
             Site.Sql("INSERT INTO dbo.btype (typeid, parid, usercode, fullname, etypeid) VALUES ('s1' || $1, 'sp' || $1, 'S1' || $1, '一号店' || $1, 'e1' || $1), ('s2' || $1, 'sp' || $1, 'S2' || $1, '二号店' || $1, 'e2' || $1)", R);
             Site.Sql("INSERT INTO dbo.btype (typeid, parid, usercode, fullname, deleted) VALUES ('s3' || $1, 'sp' || $1, 'S3' || $1, '三号店' || $1, true)", R);
             Site.Sql("INSERT INTO dbo.belrator_customer (typeid_, parid, usercode, fullname, etypeid_, customerid) VALUES ('c1' || $1, 'cp' || $1, 'C1' || $1, '甲客户' || $1, 'e1' || $1, 's1' || $1), ('c2' || $1, 'cp' || $1, 'C2' || $1, '乙客户' || $1, 'e2' || $1, NULL)", R);
@@ -102,6 +102,8 @@ namespace EVTAVIA.Tests
         {
             Assert.Equal(new[] { "e2" + R }, Column(await List("GetUserListMore?pagesize=20&page=1&from=2&myid=" + Me + "&empName=" + R), "EMP_ID"));
             Assert.Contains("\"EMP_ID\":\"e2" + R + "\"", Picked(await Page("SelectorMore?myCode=" + Me + "&empName=" + R)));
+            // a colleague with no staff code is not left out
+            Assert.Equal(new[] { "e4" + R }, Column(await List("GetUserListMore?pagesize=20&page=1&from=2&myid=" + Me + "&empName=" + Uri.EscapeDataString("赵六" + Site.Run)), "EMP_ID"));
             // only oneself matches: nothing is picked
             string html = await Page("SelectorMore?myCode=" + Me + "&empName=" + Uri.EscapeDataString("张三" + R));
             Assert.Null(Picked(html));

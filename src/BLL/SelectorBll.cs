@@ -132,7 +132,7 @@ namespace EVTAVIA.BLL
                 .AddIf(!string.IsNullOrEmpty(empName), "(lower(e.fullname) LIKE {0} OR lower(e.name) LIKE {0})", SqlFilter.Like(empName ?? ""))
                 .AddIf(!string.IsNullOrEmpty(empCode), "lower(e.usercode) LIKE {0}", (empCode ?? "").ToLower() + "%")
                 .AddIf(!string.IsNullOrEmpty(empId), "e.typeid = {0}", empId)
-                .AddIf(from == 2 && !string.IsNullOrEmpty(myId), "e.typeid <> {0} AND e.usercode <> {0}", myId);
+                .AddIf(from == 2 && !string.IsNullOrEmpty(myId), "e.typeid <> {0} AND COALESCE(e.usercode, '') <> {0}", myId);
             return filter.Query(Employees, "e.usercode");
         }
     }
