@@ -118,10 +118,14 @@ namespace EVTAVIA.Tests
             Site.Sql("UPDATE dbo.const_http_bill SET approvalstate = '1' WHERE billnid = $1", bill);
             Func<Task<string>> flag = async () => S(Json(await Call(c, "/Shop/GetHttpBillindex" + Paged, ("date", ""), ("endate", ""))).GetProperty("rows")[0], "detailIsEdit");
 
+            Func<Task<string>> page = () => c.GetStringAsync("/Shop/AddHttpBill?billNid=" + bill);
+
             await c.GetAsync("/Shop/V_Distribution?navid=41");
             Assert.Equal("0", await flag());
+            Assert.DoesNotContain("/Shop/SaveHttpPtype", await page());
             Assert.Contains("\"result\":true", await Call(c, "/Shop/SaveJurisdiction", ("id", ""), ("account", account), ("admiJurisdiction", ""), ("billsJurisdiction", "40,41")));
             Assert.Equal("1", await flag());
+            Assert.Contains("/Shop/SaveHttpPtype", await page());
             Assert.Equal(1, (await Lines(c, bill)).GetProperty("attri").GetProperty("Table1")[0].GetProperty("canEdit").GetInt32());
             await c.GetAsync("/Shop/V_Distribution?navid=4");
             Assert.Equal("0", await flag());
@@ -131,8 +135,9 @@ namespace EVTAVIA.Tests
         public async Task LinesAreSavedOnceAndPricedFlaggedAndDeleted()
         {
             var (c, _, unit) = await SignIn("lines");
-            int bill = await NewBill(c, unit, "ln" + Site.Run);
+            int bill = await NewBill(c, unit, "ln" + Site.Run), bill2 = await NewBill(c, unit, "ln2" + Site.Run);
             string p1 = "a" + Site.Run, p2 = "b" + Site.Run;
+            await SaveLine(c, bill2, p2);
             await SaveLine(c, bill, p1, indate: "2027-01-01", allBatch: "是");
             await SaveLine(c, bill, p1, price: "6", indate: "2027-01-01", allBatch: "是");
             await SaveLine(c, bill, p2, price: "");
@@ -145,10 +150,12 @@ namespace EVTAVIA.Tests
             Assert.Equal("0", S(lines.GetProperty("attri").GetProperty("Table1")[0], "canEdit"));
 
             Assert.Equal("保存成功！", Msg(await Call(c, "/Shop/SetPriceQty", ("price", "9"), ("qty", ""), ("billNid", bill.ToString()))));
-            Assert.Equal("修改成功！", Msg(await Call(c, "/Shop/SetPriceOrQtyOrComment", ("val", "note"), ("field", "comment"), ("typeid", p2))));
+            Assert.Equal("修改成功！", Msg(await Call(c, "/Shop/SetPriceOrQtyOrComment", ("val", "note"), ("field", "comment"), ("typeid", S(b, "id")))));
             Assert.Equal("操作失败！", Msg(await Call(c, "/Shop/SetPriceOrQtyOrComment", ("val", "1"), ("field", "billnid"), ("typeid", p2))));
             lines = await Lines(c, bill);
             Assert.Equal(("9", "2", "9", "note"), (S(lines.GetProperty("rows")[0], "price"), S(lines.GetProperty("rows")[0], "qty"), S(lines.GetProperty("rows")[1], "price"), S(lines.GetProperty("rows")[1], "comment")));
+            var line2 = (await Lines(c, bill2)).GetProperty("rows")[0];
+            Assert.Equal(("5", ""), (S(line2, "price"), S(line2, "comment")));
 
             Assert.Contains("\"result\":true", await Call(c, "/Shop/DelHttpPtype", ("typeid", p2), ("billnid", bill.ToString())));
             Assert.Equal("设置成功！", Msg(await Call(c, "/Shop/SavePromoHttpPtpype", ("billNid", bill.ToString()))));
@@ -276,8 +283,13 @@ namespace EVTAVIA.Tests
             Assert.Equal("c1:1,c3:2", string.Join(",", lines.Select(x => S(x, "btypeid") + ":" + S(x, "sort"))));
             Assert.All(lines, x => Assert.Equal(billId, S(x, "billId")));
 
-            Assert.Contains("\"result\":true", await Call(c, "/Shop/DelCallPlanning", ("typeid", "c3"), ("lodeid", "")));
+            string other = "T" + Site.Run;
+            await Call(c, "/Shop/SaveSimpleSelectCusByLode", ("usid", emp), ("btypeid", "c3"), ("btypeName", "三"));
+            await Call(c, "/Shop/SaveSeniorCallPlanning", ("usid", other), ("btypeid", "c3"), ("btypeName", "三"));
+            Assert.Contains("\"result\":true", await Call(c, "/Shop/DelCallPlanning", ("typeid", "c3"), ("lodeid", ""), ("usid", emp)));
             Assert.Equal("c1", S(Assert.Single(Rows(await Call(c, "/Shop/GetCallPlanningDetailTableList" + Paged, ("usid", emp), ("btypeid", "")))), "btypeid"));
+            Assert.Contains(Rows(await Call(c, "/Shop/GetSimpleCallPlanningDetailTableList" + Paged)), x => S(x, "usid") == emp && S(x, "btypeid") == "c3");
+            Assert.Equal("c3", S(Assert.Single(Rows(await Call(c, "/Shop/GetCallPlanningDetailTableList" + Paged, ("usid", other), ("btypeid", "")))), "btypeid"));
         }
 
         [Fact]

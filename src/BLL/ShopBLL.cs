@@ -134,6 +134,7 @@ namespace BLL
                 price ?? "", qty ?? "", billNid ?? "");
         }
 
+        /// <summary>改单据的一行明细：typeid 为该行的 id（GetHttpPtype 的 id）</summary>
         public int SetPriceOrQtyOrComment(string value, string field, string typeid)
         {
             string column;
@@ -144,7 +145,7 @@ namespace BLL
                 case "comment": column = "comment"; break;
                 default: return 0;
             }
-            return DBHelperSQL.Execute("UPDATE dbo.const_http_ptype SET " + column + " = @p0 WHERE typeid = @p1", value, typeid ?? "");
+            return DBHelperSQL.Execute("UPDATE dbo.const_http_ptype SET " + column + " = @p0 WHERE id::text = @p1", value, typeid ?? "");
         }
 
         public int DelHttpPtype(string typeid, string billnid)
@@ -309,9 +310,12 @@ namespace BLL
                 btypeid ?? "", usid ?? "", Draft(usid), Senior);
         }
 
+        /// <summary>从详情页业务员（表单 usid）的高级计划（当前单位）及其未保存的客户中删去该客户/线路</summary>
         public int DelCallPlanning(string typeid, string lodeid)
         {
-            return DBHelperSQL.Execute("DELETE FROM dbo.belrator_embaicusplan_list WHERE customerid = @p0 AND coalesce(lodeid, '') = @p1", typeid ?? "", lodeid ?? "");
+            string usid = HttpContext.Current.Request.Form["usid"] ?? "";
+            return DBHelperSQL.Execute("DELETE FROM dbo.belrator_embaicusplan_list WHERE customerid = @p0 AND coalesce(lodeid, '') = @p1 AND (billid = @p2 OR billid IN (SELECT billid FROM dbo.belrator_embaicusplan WHERE etypeid = @p3 AND obgate1 = @p4 AND obgate2 = @p5))",
+                typeid ?? "", lodeid ?? "", Draft(usid), usid, Unit, Senior);
         }
 
         public int DelNewCallPlanning(string id)

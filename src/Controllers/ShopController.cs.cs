@@ -91,6 +91,8 @@ namespace EVTAVIA.Controllers
         /// <returns></returns>
         public ActionResult AddHttpBill()
         {
+            DataTable attri = new ShopBLL().GetAttriHttpBill(Convert.ToInt32(Session["Navid"]), (string)Session["Post"], Request["billNid"]).Tables[0];
+            ViewBag.CanEdit = attri.Rows.Count == 0 || attri.Rows[0]["approvalState"].ToString() != "1" || attri.Rows[0]["canEdit"].ToString() == "1";
             return V_Base();
         }
 
