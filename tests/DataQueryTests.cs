@@ -89,6 +89,9 @@ namespace EVTAVIA.Tests
             Assert.Contains("/Belrator_Upimg/a.jpg", big);
             Assert.DoesNotContain("b.jpg", big);
             Assert.DoesNotContain("c.jpg", big);
+            var detail = await Json(c, "PhotoDetailList", ("pid", "C" + R), ("btnType", "bestocel"), ("dateType", "2030-03-01"), ("rows", "10"), ("page", "1"));
+            Assert.Equal(new[] { "a.jpg" }, Col(detail, "imgin"));
+            Assert.Equal("a.jpg", (await Json(c, "PhotoDetailListUrl", ("pid", "C" + R), ("btnType", "bestocel"), ("dateType", "2030-03-01"))).EnumerateArray().Single().GetProperty("imgin").GetString());
         }
 
         [Fact]
@@ -171,6 +174,9 @@ namespace EVTAVIA.Tests
             Site.Sql("INSERT INTO dbo.belrator_bright (etypeid, rightid, rstate) VALUES ($1, $2, '1'), ($1, $3, '0')", id, "KB" + R, "KA" + R);
             var limited = await Site.SignIn(account, "pw");
             Assert.Equal(new[] { "KB" + R }, Col(await Json(limited, "GetCustomer", ("name", R), ("parid", "00000"), ("pagesize", "50"), ("page", "1")), "btypeid"));
+            string off = Site.Account("dqf", "pw");
+            Site.Sql("INSERT INTO dbo.belrator_bright (etypeid, rightid, rstate) SELECT id::text, $2, '0' FROM dbo.x_admin WHERE adminname = $1", off, "KB" + R);
+            Assert.Equal(0, (await Json(await Site.SignIn(off, "pw"), "GetCustomer", ("name", R), ("parid", "00000"), ("pagesize", "50"), ("page", "1"))).GetProperty("total").GetInt32());
         }
 
         [Fact]
@@ -293,6 +299,11 @@ namespace EVTAVIA.Tests
             Assert.True(Ok(await Json(c, "DelCusPtypeAlarmSet", ("btypeid", "AC" + R), B)));
             Assert.False(Ok(await Json(c, "DelCusPtypeAlarmSet", ("btypeid", "AC" + R), B)));
             Assert.Equal(0, (await Json(c, "GetCusPtypeAlarmSet", ("btypeid", "AC" + R), ("pageSize", "10"), ("page", "1"))).GetProperty("total").GetInt32());
+
+            Site.Sql("INSERT INTO dbo.belrator_customer (typeid_, parid, leveal, usercode, fullname, rec) VALUES ($1, $2, 2, $1, '下级客户', '4')", "AC" + R, "AP" + R);
+            Assert.Equal(new[] { "AC" + R }, Col(await Json(c, "GetAlarmSetByPtype", ("btypeid", "AC" + R), ("pageSize", "10"), ("page", "1")), "btypeid"));
+            Assert.Equal(0, (await Json(c, "GetAlarmSetByPtype", ("btypeid", "and 1=1 OR B_Type.BTypeID = 'AC" + R + "'"), ("pageSize", "10"), ("page", "1"))).GetProperty("total").GetInt32());
+            Assert.Contains("/DataQuery/GetAlarmSetByPtype", await Text(c, "CusPtypeAlarmSet"));
         }
 
         [Fact]
@@ -300,8 +311,8 @@ namespace EVTAVIA.Tests
         {
             Site.Sql("INSERT INTO dbo.belrator_cusptypealarmsetting (billnumberid, btypeid) VALUES ($1, $2)", "SA" + R, "SC" + R);
             Site.Sql("INSERT INTO dbo.belrator_cusptypealarmsetting_list (billnumberid, ptypeid, max, min) VALUES ($1, 'p1', '10', '2'), ($1, 'p2', '5', '1')", "SA" + R);
-            Site.Sql("INSERT INTO dbo.belrator_billindex (billnumberid, loginid, loginname, billdate, btypeid_, btypename) VALUES ($1, $3, '甲', '2030-12-01', $4, '店'), ($2, $3, '甲', '2030-12-02', $4, '店')", "S1" + R, "S2" + R, "SL" + R, "SC" + R);
-            Site.Sql("INSERT INTO dbo.belrator_billindex_list (billnumberid, ptypeid_, pdaqty) VALUES ($1, 'p1', 12), ($1, 'p2', 0.5), ($2, 'p1', 5), ($2, 'p3', 99)", "S1" + R, "S2" + R);
+            Site.Sql("INSERT INTO dbo.belrator_billindex (billnumberid, loginid, loginname, billdate, btypeid_, btypename) VALUES ($1, $3, '甲', '2030-12-01', $4, '店'), ($2, $3, '甲', '2030-12-02', $4, '店'), ($5, $3, '甲', '2030-12-03', $4, '店')", "S1" + R, "S2" + R, "SL" + R, "SC" + R, "S3" + R);
+            Site.Sql("INSERT INTO dbo.belrator_billindex_list (billnumberid, ptypeid_, pdaqty) VALUES ($1, 'p1', 12), ($1, 'p2', 0.5), ($2, 'p1', 5), ($2, 'p3', 99), ($3, 'p2', 2)", "S1" + R, "S2" + R, "S3" + R);
             var c = await In();
             var list = await Json(c, "GetSaleReportPriceList", ("userid", "SL" + R), ("pagesize", "10"), ("page", "1"));
             var bill = list.GetProperty("rows").EnumerateArray().Single();
@@ -311,6 +322,8 @@ namespace EVTAVIA.Tests
             Assert.Equal("1", await Text(c, "IsCheckReport", ("billid", "S1" + R)));
             Assert.Equal("0", await Text(c, "IsCheckReport", ("billid", "S2" + R)));
             Assert.Equal(new byte[] { 0xD0, 0xCF }, (await c.GetByteArrayAsync("/DataQuery/GetExcelSaleReportPriceDetail?billid=S1" + R)).Take(2).ToArray());
+            Assert.Equal(new byte[] { 0xD0, 0xCF }, (await c.GetByteArrayAsync("/DataQuery/GetExcelSaleReportPriceDetail?billid=S3" + R)).Take(2).ToArray());
+            Assert.Equal(new byte[] { 0xD0, 0xCF }, (await c.GetByteArrayAsync("/DataQuery/GetExcelSaleReportPriceList?pagesize=10&page=1&userid=SL" + R)).Take(2).ToArray());
             Assert.Contains("SL" + R, await Text(c, "SaleReportPriceList", ("stardate", "2030-12-01"), ("enddate", "2030-12-31"), ("userid", "SL" + R)));
         }
 

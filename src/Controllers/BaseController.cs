@@ -292,13 +292,13 @@ namespace EVTAVIA.Controllers
 
         /// <summary>
         /// 登录员工可用的基础资料编号（"BTypeID"：dbo.Belrator_BRight 中启用的客户），逗号分隔、带引号，可直接放进 in (...)；
-        /// 没有限制时为 "0"（全部）
+        /// 没有权限行时为 "0"（全部），权限行都已停用时为 "NULL"（不匹配任何客户）
         /// </summary>
         protected string GetLoginBillTypeInfo(string field)
         {
             if (!"BTypeID".Equals(field, StringComparison.OrdinalIgnoreCase)) return "0";
             DataTable dt = DBHelperSQL.Query("SELECT rightid FROM dbo.belrator_bright WHERE etypeid = @p0 AND coalesce(rstate,'1') <> '0' ORDER BY rightid", UserId ?? "");
-            if (dt.Rows.Count == 0) return "0";
+            if (dt.Rows.Count == 0) return DBHelperSQL.Query("SELECT 1 FROM dbo.belrator_bright WHERE etypeid = @p0", UserId ?? "").Rows.Count == 0 ? "0" : "NULL";
             string[] ids = new string[dt.Rows.Count];
             for (int i = 0; i < ids.Length; i++) ids[i] = "'" + Convert.ToString(dt.Rows[i][0]).Replace("'", "''") + "'";
             return string.Join(",", ids);

@@ -258,7 +258,8 @@ namespace EVTAVIA.Controllers
         }
         private DataTable GetImageDetailData(string pagetype, string pid, string dateType)
         {
-            return null;
+            Belrator_UpimageDAO DetailList = new Belrator_UpimageDAO();
+            return DetailList.queyImageDetailTable(pagetype, dateType, pid);
         }
 
         private List<Belrator_UpimageModel> GetPhotoDetailData(string pagetype, string dateType, string ID)
@@ -275,7 +276,7 @@ namespace EVTAVIA.Controllers
         public ActionResult PhotoDetailListUrl(string pid, string btnType, string dateType)
         {
             var _datas = GetImageDetailData(btnType, pid, dateType);
-            return Json(_datas, JsonRequestBehavior.AllowGet);
+            return Json(DataToJson.Dt2Json(_datas), JsonRequestBehavior.AllowGet);
         }
 
         //******单据图片查询******/
@@ -1904,7 +1905,7 @@ namespace EVTAVIA.Controllers
             try
             {
                 DataTable dt = export.GetExcelSaleReportPriceList(stardate, enddate, userid, btypeId, pagesize, page);
-                if (dt.Rows.Count > 1)
+                if (dt.Rows.Count > 0)
                 {
                     dt.Columns.Remove("BTypeFullName");
                     if (dt != null)
@@ -1979,7 +1980,7 @@ namespace EVTAVIA.Controllers
 
                 if (dt != null)
                 {
-                    if (dt.Rows.Count > 1)
+                    if (dt.Rows.Count > 0)
                     {
                         var path = Server.MapPath("/ExcelDownload/" + "销售单签收高低点统计单据详细.xls");//设置路径
                         var workbook = ExcelText(dt);

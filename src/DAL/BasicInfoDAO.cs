@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Text.RegularExpressions;
 using EVTAVIA.DAL;
 using EVTAVIA.DBHelper;
 
@@ -48,20 +49,19 @@ namespace EVTAVIA.BasicDAO
 
         /// <summary>
         /// 客户/地点选择：types 为单位类别（Rec：2 供应商、4 客户、5 药店、6 终端，逗号分隔），maxLevel 为最深级次，
-        /// tree=1 时只列 parid 的下级（否则有 name 时全档案搜索），filter 为附加条件（" and B_Type.BTypeID in (...)"）或单个客户编号
+        /// tree=1 时只列 parid 的下级（否则有 name 时全档案搜索），filter 为 GetLoginBillTypeInfo 的客户范围（" and B_Type.BTypeID in ('..',..)"）
+        /// 或单个客户编号（参数比较，不论上级）
         /// </summary>
         public string GetClientName(string name, string types, string maxLevel, string tree, string parid, string filter, string sort, string reserved, int pagesize, int page)
         {
             SqlWhere w = new SqlWhere().And("coalesce(B_Type.rec,'') = ANY(string_to_array(?, ','))", types)
                 .And("coalesce(B_Type.leveal,1) <= ?", int.Parse(string.IsNullOrEmpty(maxLevel) ? "50" : maxLevel))
                 .And("(B_Type.usercode LIKE ? OR B_Type.fullname LIKE ?)", string.IsNullOrWhiteSpace(name) ? null : "%" + name.Trim() + "%", string.IsNullOrWhiteSpace(name) ? null : "%" + name.Trim() + "%");
-            if (tree == "1" || string.IsNullOrWhiteSpace(name)) w.Must("B_Type.parid = ?", string.IsNullOrWhiteSpace(parid) ? "00000" : parid);
-            string extra = "";
-            if (!string.IsNullOrWhiteSpace(filter))
-            {
-                if (filter.TrimStart().StartsWith("and ", StringComparison.OrdinalIgnoreCase)) extra = " " + filter;
-                else w.Must("B_Type.BTypeID = ?", filter);
-            }
+            bool scope = filter != null && Regex.IsMatch(filter, @"^\s*and B_Type\.BTypeID in \((NULL|'([^']|'')*'(,'([^']|'')*')*)\)$");
+            bool byId = !scope && !string.IsNullOrWhiteSpace(filter);
+            if (!byId && (tree == "1" || string.IsNullOrWhiteSpace(name))) w.Must("B_Type.parid = ?", string.IsNullOrWhiteSpace(parid) ? "00000" : parid);
+            string extra = scope ? " " + filter : "";
+            if (byId) w.Must("B_Type.BTypeID = ?", filter);
             DataTable dt = DBHelperSQL.Query("SELECT B_Type.BTypeID AS btypeid, B_Type.parid, B_Type.usercode, B_Type.fullname, B_Type.sonnum, B_Type.address, B_Type.tel, B_Type.person FROM " +
                 "(SELECT c.*, c.typeid_ AS BTypeID FROM dbo.belrator_customer c) B_Type" + w + extra + " ORDER BY B_Type.usercode, B_Type.BTypeID", w.Args.ToArray());
             return DaoUtil.Paged(dt, pagesize, page);

@@ -109,18 +109,26 @@ namespace EVTAVIA.DAL
         /// <summary>大图：ID 按页面类型是客户、职员、图片类型或单据号；dateType 为单据日期</summary>
         public List<Belrator_UpimageModel> queyImageDetailList(string pagetype, string dateType, string ID)
         {
-            string field = new[] { "bestocel", "bpurcel" }.Contains(pagetype) ? "h.btypeid"
-                : new[] { "purchase", "sales", "stock", "manufacture", "Expendmanage", "emp" }.Contains(pagetype) ? "h.etypeid"
-                : (pagetype ?? "").StartsWith("mwestock") ? "h.imagetypeid" : "h.billid";
-            SqlWhere w = new SqlWhere().Must(field + " = ?", ID).And("substr(h.billdate,1,10) = ?", dateType).And("coalesce(l.deleted,'0') <> '1'");
-            string photoPath = DaoUtil.Setting("PhotoPath");
-            return w.Query(ImageSql, "ORDER BY h.billid, l.num").Rows.Cast<DataRow>().Select(r => new Belrator_UpimageModel
+            return queyImageDetailTable(pagetype, dateType, ID).Rows.Cast<DataRow>().Select(r => new Belrator_UpimageModel
             {
                 BillId = r["billid"] as string, billdate = r["billdate"] as string, Btypeid = r["btypeid"] as string,
                 etypeid = r["etypeid"] as string, ImageTypeID = r["imagetypeid"] as string, Typename = r["typename"] as string,
                 ImgIn = r["imgin"] as string, Times = r["times"] as string, address = r["address"] as string, GPS = r["gps"] as string,
-                Url = photoPath + r["imgin"]
+                Url = r["url"] as string
             }).ToList();
+        }
+
+        /// <summary>大图的图片行（同 queyImageDetailList），带 url 列</summary>
+        public DataTable queyImageDetailTable(string pagetype, string dateType, string ID)
+        {
+            string field = new[] { "bestocel", "bpurcel" }.Contains(pagetype) ? "h.btypeid"
+                : new[] { "purchase", "sales", "stock", "manufacture", "Expendmanage", "emp" }.Contains(pagetype) ? "h.etypeid"
+                : (pagetype ?? "").StartsWith("mwestock") ? "h.imagetypeid" : "h.billid";
+            SqlWhere w = new SqlWhere().Must(field + " = ?", ID).And("substr(h.billdate,1,10) = ?", dateType).And("coalesce(l.deleted,'0') <> '1'");
+            DataTable dt = w.Query(ImageSql, "ORDER BY h.billid, l.num");
+            dt.Columns.Add("url");
+            foreach (DataRow r in dt.Rows) r["url"] = DaoUtil.Setting("PhotoPath") + r["imgin"];
+            return dt;
         }
 
         private SqlWhere QueryWhere(string bdate, string edate, string etypeid, string btypeid, string imagetype, string chk1)
