@@ -106,7 +106,8 @@ namespace EVTAVIA.Tests
             Assert.Equal("2", S(Row(list, "pricetype", "a" + R), "priority"));
             Assert.Equal("1", S(Row(list, "pricetype", "b" + R), "priority"));
             Assert.Equal("级别必须是整数", await Call("PricePrioritySetMove", ("Pricekey", "a" + R), ("Sort", "x"), ("Pricekeyon", "b" + R), ("Sorton", "2")));
-            Assert.Equal("价格类型不存在", await Call("PricePrioritySetMove", ("Pricekey", "a" + R), ("Sort", "1"), ("Pricekeyon", "none" + R), ("Sorton", "2")));
+            Assert.Equal("价格类型不存在", await Call("PricePrioritySetMove", ("Pricekey", "a" + R), ("Sort", "1"), ("Pricekeyon", "none" + R), ("Sorton", "5")));
+            Assert.Equal("2", S(Row(await Call("GetPricePriority"), "pricetype", "a" + R), "priority"));
         }
 
         [Fact]
@@ -133,6 +134,8 @@ namespace EVTAVIA.Tests
             Assert.Equal("true", await Call("DeleteUser", ("deleteUserId", id), ("loginid", "0")));
             Assert.Equal("用户不存在", await Call("DeleteUser", ("deleteUserId", id), ("loginid", "0")));
             Assert.DoesNotContain(acc, await Call("GetUserRightsList", ("pagesize", "500"), ("page", "1")));
+            Assert.Equal(acc, await Call("NewUserRights", ("w", "n"), ("userLoginName", acc)));
+            Assert.Equal("0", S(Row(await Call("GetUserRightsList", ("pagesize", "500"), ("page", "1")), "loginid", acc), "wxclient"));
         }
 
         [Fact]
@@ -224,10 +227,12 @@ namespace EVTAVIA.Tests
             Assert.Equal("true", await Call("EditLimitGroup", ("LimitId", id), ("limitCode", "g" + R), ("limitName", "改名"), ("comment", "c")));
 
             Assert.Equal("true", await Call("NewGroupUserRights", ("loginname", Admin), ("check", "n"), ("LimitId", id), ("flag", "1")));
-            Assert.Equal("0", await Call("UpdateLimitGroupSet", ("LimitValue", "1"), ("LimitId", id), ("Sort", "Ptype"), ("LimitType", "t1"), ("Limitselect", "")));
-            var fast = Rows(await Call("FastCommoditiesGroupSetting", ("PowerUUID", id)))[0];
+            Site.Sql("INSERT INTO dbo.belrator_userlimittype (sort, sortname, limittype, limitname) VALUES ('Ptype', '商品', $1, $2)", "t" + R, "看" + R);
+            Assert.Equal("0", await Call("UpdateLimitGroupSet", ("LimitValue", "1"), ("LimitId", id), ("Sort", "Ptype"), ("LimitType", "t" + R), ("Limitselect", "")));
+            var fast = Rows(await Call("FastCommoditiesGroupSetting"))[0];
             Assert.Equal("改名", S(fast, "limitname"));
             Assert.Equal("1", S(fast, "span"));
+            Assert.Equal("看" + R, S(fast, "span4"));
 
             Assert.Equal("true", await Call("DelLimitGroup", ("limitId", id)));
             Assert.Equal("权限组不存在", await Call("DelLimitGroup", ("limitId", id)));
@@ -476,6 +481,8 @@ namespace EVTAVIA.Tests
             var row = Rows(await Call("GetCustomersTableList", ("page", "1"), ("pagesize", "10"), ("sear", c), ("check", "1"), ("Latitude", "31"), ("LatitudeTo", "32")))[0];
             Assert.Equal("121.47", S(row, "longitude"));
             Assert.Empty(Rows(await Call("GetCustomersTableList", ("page", "1"), ("pagesize", "10"), ("sear", c), ("check", "2"))));
+            Assert.Empty(Rows(await Call("GetCustomersTableList", ("page", "1"), ("pagesize", "10"), ("sear", c), ("Latitude", "35"), ("LatitudeTo", "0"))));
+            Assert.Empty(Rows(await Call("GetCustomersTableList", ("page", "1"), ("pagesize", "10"), ("sear", c), ("Longtitude", "122"))));
             Assert.Contains("31.23", await Call("SingleAddressResolution", ("id", S(row, "num"))));
             Assert.Equal("true", await Call("UpdateMap", ("id", S(row, "num"))));
             Assert.Equal("该客户尚未定位，请在地图上标注", await Call("SingleAddressResolution", ("id", S(row, "num"))));
@@ -501,6 +508,12 @@ namespace EVTAVIA.Tests
             Assert.Equal("钱", S(client, "person"));
             Assert.Equal("30.1", S(client, "latitude"));
             Assert.Equal("申请不存在或已审核", await Call("DeleteModifyBtype", ("typeid", nub)));
+
+            await Call("SaveModifyBtype", ("datastr", data.Replace("30.1", "北纬").Replace("新地址", "别处")));
+            string bad = S(Rows(await Call("GetModifyCustomerList", query))[0], "nub");
+            Assert.Equal("经纬度不正确：" + bad, await Call("BatchCommit", ("btypeid", bad + ";")));
+            Assert.Equal("未审核", S(Rows(await Call("GetModifyCustomerList", query))[0], "shenheInstate"));
+            Assert.Equal("新地址", S(Rows(await Call("GetCustomersTableList", ("page", "1"), ("pagesize", "10"), ("sear", c)))[0], "address"));
         }
 
         [Fact]

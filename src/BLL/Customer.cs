@@ -23,7 +23,7 @@ namespace EVTAVIA.BLL
 
         /// <summary>
         /// 客户列表：typeid 非 0 时为该类别（num）下；sear 为编号或名称关键字；check 为 1 只取已定位、2 只取未定位；
-        /// 纬度在 [lat, latTo]、经度在 [lng, lngTo]（上界为 0 时不限）
+        /// 纬度在 [lat, latTo]、经度在 [lng, lngTo]（为 0 的界不限）
         /// </summary>
         public DataSet GetCustomersTableList(out int sum, int pagesize, int page, int check, int typeid, string sear, string code, string name, decimal lat, decimal latTo, decimal lng, decimal lngTo)
         {
@@ -32,7 +32,7 @@ namespace EVTAVIA.BLL
                 + "WHERE (@p0 = 0 OR c.parid = (SELECT typeid_ FROM dbo.belrator_customer WHERE num = @p0)) AND (@p1 = '' OR c.usercode LIKE '%' || @p1 || '%' OR c.fullname LIKE '%' || @p1 || '%') "
                 + "AND (@p2 = '' OR c.usercode LIKE '%' || @p2 || '%') AND (@p3 = '' OR c.fullname LIKE '%' || @p3 || '%') "
                 + "AND (@p4 <> 1 OR l.btypeid IS NOT NULL) AND (@p4 <> 2 OR l.btypeid IS NULL) "
-                + "AND (@p6 = 0 OR l.latitude::numeric BETWEEN @p5 AND @p6) AND (@p8 = 0 OR l.longitude::numeric BETWEEN @p7 AND @p8) ORDER BY c.usercode",
+                + "AND (@p5 = 0 OR l.latitude::numeric >= @p5) AND (@p6 = 0 OR l.latitude::numeric <= @p6) AND (@p7 = 0 OR l.longitude::numeric >= @p7) AND (@p8 = 0 OR l.longitude::numeric <= @p8) ORDER BY c.usercode",
                 out sum, pagesize, page, typeid, sear ?? "", code ?? "", name ?? "", check, lat, latTo, lng, lngTo);
         }
 
@@ -140,12 +140,17 @@ namespace EVTAVIA.BLL
             if (err.Length > 0) return false;
             DataRow r = dt.Rows[0];
             string customer = Convert.ToString(r["btypeid"]);
-            Db.Exec("UPDATE dbo.belrator_customer SET address = CASE WHEN @p1 = '' THEN address ELSE @p1 END, person = CASE WHEN @p2 = '' THEN person ELSE @p2 END, tel = CASE WHEN @p3 = '' THEN tel ELSE @p3 END WHERE typeid_ = @p0",
-                customer, Convert.ToString(r["newaddress"]), Convert.ToString(r["person"]), Convert.ToString(r["mobile"]));
             if (Convert.ToString(r["latitude"]).Length > 0 && Convert.ToString(r["longitude"]).Length > 0)
             {
-                SaveLatLong(Convert.ToString(r["latitude"]), Convert.ToString(r["longitude"]), customer);
+                string saved = SaveLatLong(Convert.ToString(r["latitude"]), Convert.ToString(r["longitude"]), customer);
+                if (saved != "true")
+                {
+                    err = saved + "：" + btypeid;
+                    return false;
+                }
             }
+            Db.Exec("UPDATE dbo.belrator_customer SET address = CASE WHEN @p1 = '' THEN address ELSE @p1 END, person = CASE WHEN @p2 = '' THEN person ELSE @p2 END, tel = CASE WHEN @p3 = '' THEN tel ELSE @p3 END WHERE typeid_ = @p0",
+                customer, Convert.ToString(r["newaddress"]), Convert.ToString(r["person"]), Convert.ToString(r["mobile"]));
             Db.Exec("UPDATE dbo.belrator_updatecustomer SET checkzt = '1', checkdate = @p1 WHERE nub = @p0", Convert.ToInt32(r["nub"]), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             return true;
         }

@@ -101,23 +101,24 @@ namespace EVTAVIA.BLL
                 out sum, pagesize, page, user ?? "");
         }
 
-        /// <summary>组 powerUUID 中 sort 类已启用的权限名，逗号分隔</summary>
-        string Names(string powerUUID, string sort)
+        /// <summary>组 powerUUID（为空时取账号 user 所在的组）中 sort 类已启用的权限名，逗号分隔</summary>
+        string Names(string user, string powerUUID, string sort)
         {
+            if (string.IsNullOrEmpty(powerUUID)) powerUUID = Convert.ToString(Db.Scalar("SELECT limitname FROM dbo.belrator_userlimit WHERE typeid_ = @p0 AND sort = 'LimitGroup' LIMIT 1", user ?? ""));
             DataTable dt = Db.Table("SELECT limitname FROM dbo.belrator_limitgroupset WHERE limitid = @p0 AND sort = @p1 AND limitvalue = 1 AND coalesce(deleted, 0) = 0 ORDER BY limittype", powerUUID ?? "", sort);
             return string.Join(",", dt.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
         }
 
-        public string UserTypeGroup(string user, string powerUUID) { return Names(powerUUID, "UserType"); }
-        public string EmpTypeGroup(string user, string powerUUID) { return Names(powerUUID, "EmpType"); }
-        public string PtypeGroup(string user, string powerUUID) { return Names(powerUUID, "Ptype"); }
-        public string BtypeGroup(string user, string powerUUID) { return Names(powerUUID, "Btype"); }
-        public string PriceGroup(string user, string powerUUID) { return Names(powerUUID, "Price"); }
-        public string SealGroup(string user, string powerUUID) { return Names(powerUUID, "Seal"); }
-        public string StockGroup(string user, string powerUUID) { return Names(powerUUID, "Stock"); }
-        public string BankGroup(string user, string powerUUID) { return Names(powerUUID, "Bank"); }
-        public string DeptGroup(string user, string powerUUID) { return Names(powerUUID, "Dept"); }
-        public string WeChatLimits(string user, string powerUUID) { return Names(powerUUID, "WeChat"); }
+        public string UserTypeGroup(string user, string powerUUID) { return Names(user, powerUUID, "UserType"); }
+        public string EmpTypeGroup(string user, string powerUUID) { return Names(user, powerUUID, "EmpType"); }
+        public string PtypeGroup(string user, string powerUUID) { return Names(user, powerUUID, "Ptype"); }
+        public string BtypeGroup(string user, string powerUUID) { return Names(user, powerUUID, "Btype"); }
+        public string PriceGroup(string user, string powerUUID) { return Names(user, powerUUID, "Price"); }
+        public string SealGroup(string user, string powerUUID) { return Names(user, powerUUID, "Seal"); }
+        public string StockGroup(string user, string powerUUID) { return Names(user, powerUUID, "Stock"); }
+        public string BankGroup(string user, string powerUUID) { return Names(user, powerUUID, "Bank"); }
+        public string DeptGroup(string user, string powerUUID) { return Names(user, powerUUID, "Dept"); }
+        public string WeChatLimits(string user, string powerUUID) { return Names(user, powerUUID, "WeChat"); }
     }
 
     /// <summary>权限组、组内权限、商品分组</summary>

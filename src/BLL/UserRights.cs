@@ -81,6 +81,7 @@ namespace EVTAVIA.BLL
                 msg = "不能删除当前登录用户";
                 return false;
             }
+            Db.Exec("DELETE FROM dbo.wltgj_md_employeelink WHERE employeeid = (SELECT loginid FROM dbo.wl_md_userlimits WHERE userid = @p0) AND kind = 'WL'", userId);
             Db.Exec("DELETE FROM dbo.wl_md_userlimits WHERE userid = @p0", userId);
             return true;
         }

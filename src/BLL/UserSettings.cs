@@ -118,7 +118,7 @@ namespace EVTAVIA.BLL
         {
             int? a = Db.Int(sort), b = Db.Int(sortOn);
             if (a == null || b == null) return "级别必须是整数";
-            int n = Db.Exec("UPDATE dbo.pricetypeconfig SET priority = CASE pricetype WHEN @p0 THEN @p3 ELSE @p1 END WHERE pricetype IN (@p0, @p2) RETURNING 1", priceKey ?? "", a.Value, priceKeyOn ?? "", b.Value);
+            int n = Db.Exec("UPDATE dbo.pricetypeconfig SET priority = CASE pricetype WHEN @p0 THEN @p3 ELSE @p1 END WHERE pricetype IN (@p0, @p2) AND (SELECT count(*) FROM dbo.pricetypeconfig WHERE pricetype IN (@p0, @p2)) = 2 RETURNING 1", priceKey ?? "", a.Value, priceKeyOn ?? "", b.Value);
             return n == 2 ? "true" : "价格类型不存在";
         }
     }
