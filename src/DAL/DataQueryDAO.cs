@@ -126,8 +126,9 @@ namespace EVTAVIA.DAL
                 : (pagetype ?? "").StartsWith("mwestock") ? "h.imagetypeid" : "h.billid";
             SqlWhere w = new SqlWhere().Must(field + " = ?", ID).And("substr(h.billdate,1,10) = ?", dateType).And("coalesce(l.deleted,'0') <> '1'");
             DataTable dt = w.Query(ImageSql, "ORDER BY h.billid, l.num");
+            string photoPath = DaoUtil.Setting("PhotoPath");
             dt.Columns.Add("url");
-            foreach (DataRow r in dt.Rows) r["url"] = DaoUtil.Setting("PhotoPath") + r["imgin"];
+            foreach (DataRow r in dt.Rows) r["url"] = photoPath + r["imgin"];
             return dt;
         }
 
@@ -141,8 +142,9 @@ namespace EVTAVIA.DAL
         public string PhotoQueryList(string bdate, string edate, string etypeid, string btypeid, string imagetype, int pagesize, int page, string chk1)
         {
             DataTable dt = QueryWhere(bdate, edate, etypeid, btypeid, imagetype, chk1).Query(ImageSql, "ORDER BY h.billdate DESC, l.num");
+            string photoPath = DaoUtil.Setting("PhotoPath");
             dt.Columns.Add("url");
-            foreach (DataRow r in dt.Rows) r["url"] = DaoUtil.Setting("PhotoPath") + r["imgin"];
+            foreach (DataRow r in dt.Rows) r["url"] = photoPath + r["imgin"];
             return DaoUtil.Paged(dt, pagesize, page);
         }
 
