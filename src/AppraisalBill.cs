@@ -286,10 +286,9 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns this identity value, so a value set here before an insert is not
-		/// sent. AutoSync.Always reads the stored value back into the field after each insert or
-		/// update.
+		/// sent. AutoSync.OnInsert reads the stored value back into the field after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
