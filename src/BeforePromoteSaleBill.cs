@@ -408,11 +408,11 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns this identity column, and IsDbGenerated keeps it out of the INSERT.
-		/// A value set here before insertion is never stored. AutoSync.Always makes LINQ to SQL
-		/// read the column back after both insert and update, so after SubmitChanges the property
-		/// holds the value the server generated.
+		/// A value set here before insertion is never stored. AutoSync.OnInsert makes LINQ to SQL
+		/// read the column back after insert, so after SubmitChanges the property holds the value
+		/// the server generated.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
