@@ -24,10 +24,10 @@ namespace EVTAVIA
         private string _obgate1;
         private string _obgate2;
         /// <summary>
-        /// Identity column: the database assigns Num on insert and AutoSync.Always copies it back
-        /// after every insert or update, so a value set here before insert is not written.
+        /// Identity column: the database assigns Num on insert and AutoSync.OnInsert copies it back
+        /// after every insert, so a value set here before insert is not written.
         /// </summary>
-        [System.Data.Linq.Mapping.Column(Storage = "_Num", AutoSync = System.Data.Linq.Mapping.AutoSync.Always, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY")]
+        [System.Data.Linq.Mapping.Column(Storage = "_Num", AutoSync = System.Data.Linq.Mapping.AutoSync.OnInsert, IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY")]
         public int Num
         {
             get { return this._Num; }
