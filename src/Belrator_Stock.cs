@@ -27,7 +27,7 @@ namespace EVTAVIA
         private string _Comment;
         private string _deleted;
         private string _rowindex;
-        [System.Data.Linq.Mapping.Column(Storage = "_Num", AutoSync = System.Data.Linq.Mapping.AutoSync.Always, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY")]
+        [System.Data.Linq.Mapping.Column(Storage = "_Num", AutoSync = System.Data.Linq.Mapping.AutoSync.Always, IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY")]
         public int Num
         {
             get { return this._Num; }
