@@ -25,7 +25,7 @@ namespace EVTAVIA
         /// Identity column filled by the database on insert; AutoSync.Always refreshes Num after
         /// insert and update.
         /// </summary>
-        [System.Data.Linq.Mapping.Column(Storage = "_Num", AutoSync = System.Data.Linq.Mapping.AutoSync.Always, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY")]
+        [System.Data.Linq.Mapping.Column(Storage = "_Num", AutoSync = System.Data.Linq.Mapping.AutoSync.Always, IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY")]
         public int Num
         {
             get { return this._Num; }
