@@ -45,7 +45,7 @@ namespace EVTAVIA
         /// <summary>
         /// Num is the database identity. BillId, not Num, is the value shared with the line table.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Num", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Num", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int Num
         {
             get
