@@ -35,7 +35,7 @@ namespace EVTAVIA
 		/// The database assigns the identity value on insert and AutoSync.Always reads it back into
 		/// _ID after each submit, so a value set here before inserting is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal ID
 		{
 			get
