@@ -70,7 +70,9 @@ namespace EVTAVIA.Tests
             }
             Assert.Equal("{\"data\":\"success\"}", await Call(c, "/Shop/GetNewCallPlanningList"));
             Assert.Equal("{\"data\":\"success\"}", await Call(c, "/Shop/GetNewSimpleCPList"));
-            Assert.Equal(" {info:{\"a\":1} } ", await Call(c, "/Shop/V_SimpleCallPlanningDetail", ("jsonObject", "{\"a\":1}")));
+            var echo = await Site.Post(c, "/Shop/V_SimpleCallPlanningDetail", ("jsonObject", "{\"a\":1}"));
+            Assert.Equal(" {info:{\"a\":1} } ", await echo.Content.ReadAsStringAsync());
+            Assert.Equal("text/plain", echo.Content.Headers.ContentType.MediaType);
         }
 
         [Fact]
@@ -329,7 +331,9 @@ namespace EVTAVIA.Tests
             Assert.Equal("2099-01-02:2", string.Join(",", days.Select(x => S(x, "visitDate") + ":" + S(x, "visitCount"))));
             var visits = Rows(await Call(c, "/Shop/GetVisitDetailList" + Paged)).Where(x => S(x, "usid") == emp).ToArray();
             Assert.Equal(3, visits.Length);
-            Assert.Equal(" { success:true,title:丙 ({0:yyyy-MM-dd})} ", await Call(c, "/Shop/V_CustomerVisitDetail", ("username3", "丙")));
+            var title = await Site.Post(c, "/Shop/V_CustomerVisitDetail", ("username3", "丙"));
+            Assert.Equal(" { success:true,title:丙 ({0:yyyy-MM-dd})} ", await title.Content.ReadAsStringAsync());
+            Assert.Equal("text/plain", title.Content.Headers.ContentType.MediaType);
 
             var xls = await c.GetAsync("/Shop/GetExcelVisitDetailList?page=1&pagesize=1");
             Assert.Equal("application/ms-excel", xls.Content.Headers.ContentType.MediaType);

@@ -624,7 +624,7 @@ namespace EVTAVIA.Controllers
         public ActionResult V_SimpleCallPlanningDetail()
         {
             string s = base.Request["jsonObject"];
-            return Content(" {info:" + s + " } ");
+            return Content(" {info:" + s + " } ", "text/plain");
         }
 
         /// <summary>
@@ -740,7 +740,7 @@ namespace EVTAVIA.Controllers
         {
             string usname = Request["username3"];
             string username = usname + " ({0:yyyy-MM-dd})";
-            return Content(" { success:true,title:" + username + "} ");
+            return Content(" { success:true,title:" + username + "} ", "text/plain");
         }
 
         /// <summary>
