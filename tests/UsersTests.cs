@@ -93,8 +93,12 @@ namespace EVTAVIA.Tests
             string unit = "paged" + Site.Run;
             string first = Site.Account("first", "pw4", unit: unit);
             string second = Site.Account("second", "x", unit: unit);
-            Site.Account("foreign", "x", unit: "elsewhere" + Site.Run);
+            string foreign = Site.Account("foreign", "x", unit: "elsewhere" + Site.Run);
             var client = await Site.SignIn(first, "pw4");
+            string model = await (await Site.Post(client, "/Users/GetAdminModel", ("account", foreign))).Content.ReadAsStringAsync();
+            Assert.Contains("没有找到相关员工", model);
+            await Site.Post(client, "/Users/CancelAdmin", ("account", foreign));
+            await Site.SignIn(foreign, "x");
             var accounts = new List<string>();
             foreach (int page in new[] { 1, 2 })
             {

@@ -133,7 +133,8 @@ namespace EVTAVIA.Controllers
         public ActionResult GetAdminModel()
         {
             string accunt = Post("account");
-            var admin_info = DBHelperSQL.Select<EVTAVIA.Model.X_Users>("X_Users:getList(\"AdminName='" + (accunt ?? "").Replace("'", "''") + "'\")");
+            string admintype = Session["sysdanwei"] as string;
+            var admin_info = DBHelperSQL.Select<EVTAVIA.Model.X_Users>("X_Users:getList(\"AdminName='" + (accunt ?? "").Replace("'", "''") + "' and admintype='" + (admintype ?? "").Replace("'", "''") + "'\")");
             EVTAVIA.Model.X_Users admin;
             if (admin_info.Value.Count == 0)
             {
@@ -154,7 +155,8 @@ namespace EVTAVIA.Controllers
         public ActionResult CancelAdmin()
         {
             string accunt = Post("account");
-            var result = DBHelperSQL.Delete<EVTAVIA.Model.X_Users>("X_Users:delete(\"adminname='" + (accunt ?? "").Replace("'", "''") + "'\")");
+            string admintype = Session["sysdanwei"] as string;
+            var result = DBHelperSQL.Delete<EVTAVIA.Model.X_Users>("X_Users:delete(\"adminname='" + (accunt ?? "").Replace("'", "''") + "' and admintype='" + (admintype ?? "").Replace("'", "''") + "'\")");
             return Content(HanderResult(result));
         }
 
