@@ -38,7 +38,7 @@ namespace EVTAVIA
         /// Identity assigned by the database and synced back after insert or update. It is the only
         /// generated column here.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Num", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Num", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int Num
         {
             get
