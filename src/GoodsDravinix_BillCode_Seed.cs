@@ -76,7 +76,7 @@ namespace EVTAVIA
 		/// UpdateCheck.Never here and on every other column means an UPDATE filters only on the key
 		/// and DBTimesTamp, not on old column values.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="[_ID]", Storage="__ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="[_ID]", Storage="__ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public int _ID
 		{
 			get
