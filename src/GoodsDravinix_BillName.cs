@@ -58,7 +58,7 @@ namespace EVTAVIA
 		/// AutoSync.Always reads the generated identity back into this property after every insert
 		/// and update, so after SubmitChanges it holds the new row's key.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SysID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SysID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public int SysID
 		{
 			get
