@@ -82,7 +82,7 @@ namespace EVTAVIA
         /// The database assigns Id on insert and AutoSync.Always reads it back after every submit,
         /// so a value set here before insert is overwritten and should not be relied on as a key.
         /// </summary>
-        [Column(Storage="_Id", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+        [Column(Storage="_Id", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public long Id { get {return _Id;} set {_Id = value;} }
 
         [Column(Storage="_STypeID_", DbType="VarChar(100)")]
