@@ -46,7 +46,7 @@ namespace EVTAVIA
         /// The database generates Id on insert and AutoSync.Always copies it back after each
         /// submit, overwriting any value set in code.
         /// </summary>
-        [Column(Storage="_Id", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+        [Column(Storage="_Id", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public long Id { get {return _Id;} set {_Id = value;} }
 
         [Column(Storage="_STypeID_", DbType="VarChar(100)")]
