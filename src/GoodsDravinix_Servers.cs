@@ -51,7 +51,7 @@ namespace EVTAVIA
         /// The database assigns this identity value on insert and AutoSync copies it back after
         /// SubmitChanges. A value set by hand before insert is not sent to the database.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ID", AutoSync = AutoSync.Always, DbType = "BigInt NOT NULL IDENTITY", IsDbGenerated = true, UpdateCheck = UpdateCheck.Never)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ID", AutoSync = AutoSync.Always, DbType = "BigInt NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, UpdateCheck = UpdateCheck.Never)]
         public long ID
         {
             get
