@@ -52,7 +52,7 @@ namespace EVTAVIA
         /// SysID is an int identity column, so it is limited to int.MaxValue, unlike the BigInt ID
         /// in GoodsDravinix_Servers.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_SysID", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true, UpdateCheck = UpdateCheck.Never)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_SysID", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, UpdateCheck = UpdateCheck.Never)]
         public int SysID
         {
             get
