@@ -19,7 +19,7 @@ namespace EVTAVIA.Models
 		/// Filled by the database on insert and read back after each submit, so a value set here
 		/// before inserting is not sent.
 		/// </summary>
-		[Column(Storage="_Id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[Column(Storage="_Id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
