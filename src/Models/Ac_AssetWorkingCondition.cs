@@ -18,9 +18,9 @@ namespace EVTAVIA.Models
 
 		/// <summary>
 		/// Database-generated identity: LINQ to SQL leaves it out of inserts and reloads it after
-		/// every submit.
+		/// each insert.
 		/// </summary>
-		[Column(Storage="_Id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[Column(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
