@@ -21,7 +21,7 @@ namespace EVTAVIA.Models
 		/// Database-assigned identity, reloaded after each submit; the key here is NID, while
 		/// AcFromId is a separate nullable column.
 		/// </summary>
-		[Column(Storage="_NID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[Column(Storage="_NID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int NID
 		{
 			get
