@@ -19,7 +19,7 @@ namespace EVTAVIA.Models
 		/// BtId is filled by the database as an identity, so any value set before insert is
 		/// ignored. AutoSync.Always reloads it after each submit.
 		/// </summary>
-		[Column(Storage="_BtId", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[Column(Storage="_BtId", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int BtId
 		{
 			get
