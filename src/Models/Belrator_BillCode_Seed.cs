@@ -58,11 +58,11 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// _ID is a database identity but not marked as the primary key; AutoSync.Always reloads it
+		/// _ID is a database identity and is marked as the primary key; AutoSync.Always reloads it
 		/// after every insert and update. The column name is bracketed because it begins with an
 		/// underscore.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="__ID", Name="[_ID]", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="__ID", Name="[_ID]", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int _ID
 		{
 			get
