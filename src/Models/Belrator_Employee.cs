@@ -97,6 +97,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._Num = value;
 			}
 		}
@@ -114,6 +115,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._TypeID_ = value;
 			}
 		}
@@ -130,6 +132,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._ParID = value;
 			}
 		}
@@ -147,6 +150,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._Leveal = value;
 			}
 		}
@@ -160,6 +164,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._Sonnum = value;
 			}
 		}
@@ -173,6 +178,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._Soncount = value;
 			}
 		}
@@ -186,6 +192,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._UserCode = value;
 			}
 		}
@@ -199,6 +206,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._FullName = value;
 			}
 		}
@@ -212,6 +220,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._NamePy = value;
 			}
 		}
@@ -229,6 +238,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._Rec = value;
 			}
 		}
@@ -242,6 +252,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._ParRec = value;
 			}
 		}
@@ -255,6 +266,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._IsUsed = value;
 			}
 		}
@@ -268,6 +280,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._Address = value;
 			}
 		}
@@ -281,6 +294,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._Tel = value;
 			}
 		}
@@ -294,6 +308,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._MoPhone = value;
 			}
 		}
@@ -307,6 +322,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._Explain = value;
 			}
 		}
@@ -327,6 +343,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._DBTimesTamp = value;
 			}
 		}
@@ -340,6 +357,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._Comment = value;
 			}
 		}
@@ -357,6 +375,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._obligate = value;
 			}
 		}
@@ -370,6 +389,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._obligate1 = value;
 			}
 		}
@@ -383,6 +403,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._obligate2 = value;
 			}
 		}
@@ -396,6 +417,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._obligate3 = value;
 			}
 		}
@@ -409,6 +431,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._obligate4 = value;
 			}
 		}
@@ -422,6 +445,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._obligate5 = value;
 			}
 		}
@@ -435,6 +459,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._obligate6 = value;
 			}
 		}
@@ -448,6 +473,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._obligate7 = value;
 			}
 		}
@@ -461,6 +487,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._obligate8 = value;
 			}
 		}
@@ -474,6 +501,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
+				this.SendPropertyChanging();
 				this._obligate9 = value;
 			}
 		}
@@ -484,6 +512,10 @@ namespace EVTAVIA.Models
 		
 		protected virtual void SendPropertyChanging()
 		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
 		}
 		
 		protected virtual void SendPropertyChanged(String propertyName)
