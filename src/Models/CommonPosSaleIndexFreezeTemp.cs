@@ -147,7 +147,7 @@ namespace EVTAVIA.Models
 		/// the PosVchCode the same bill gets in the main table. AutoSync.Always reloads it after
 		/// insert and update.
 		/// </summary>
-		[Column(Storage="_PosVchCode", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[Column(Storage="_PosVchCode", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int PosVchCode
 		{
 			get
