@@ -9,8 +9,8 @@ namespace EVTAVIA.Models
 {
 	/// <summary>
 	/// Maps dbo.FactDepotAllot for a transfer line. ID is the only database-generated column, and
-	/// like the other table no column is marked as the primary key. Updates and deletes through the
-	/// DataContext's change tracking therefore fail, while reads still work.
+	/// it is marked as the primary key, so inserts, updates and deletes through the DataContext's
+	/// change tracking can identify each row.
 	/// </summary>
 	[Table(Name="dbo.FactDepotAllot")]
 	public class FactDepotAllot
@@ -186,7 +186,7 @@ namespace EVTAVIA.Models
 		/// with the database value after each insert and update. Setting it on a new object has no
 		/// effect on the stored value.
 		/// </summary>
-		[Column(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[Column(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
