@@ -106,7 +106,7 @@ namespace EVTAVIA.Models
 		/// Identity key. UpdateCheck.Never on every column means no column takes part in the WHERE
 		/// clause of an update; conflicts are caught only through the rowversion column.
 		/// </summary>
-		[Column(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[Column(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public int Num
 		{
 			get
