@@ -32,7 +32,7 @@ namespace EVTAVIA.Models
         /// Int IDENTITY filled by the database; a new object reads 0 here until SubmitChanges
         /// returns with the generated value.
         /// </summary>
-        [Column(Storage = "_SysID", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true, UpdateCheck = UpdateCheck.Never)]
+        [Column(Storage = "_SysID", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, UpdateCheck = UpdateCheck.Never)]
         public int SysID { get { return _SysID; } set { _SysID = value; } }
 
         [Column(Storage = "_TypeClass", DbType = "VarChar(120)", UpdateCheck = UpdateCheck.Never)]
