@@ -32,7 +32,7 @@ namespace EVTAVIA.Models
         /// Int IDENTITY read back after insert by AutoSync.Always; reads 0 on a new object before
         /// SubmitChanges.
         /// </summary>
-        [Column(Storage = "_SysID", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [Column(Storage = "_SysID", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int SysID { get { return _SysID; } set { _SysID = value; } }
 
         /// <summary>
