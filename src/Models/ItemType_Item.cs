@@ -24,7 +24,7 @@ namespace EVTAVIA.Models
 		/// The database assigns this identity on insert and AutoSync.Always copies it back after
 		/// each submit, so a value set here is not what gets stored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_nId", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_nId", Name="nId", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
 		public int RecordId
 		{
 			get
