@@ -253,7 +253,7 @@ namespace EVTAVIA.Models
         /// The identity value comes from SQL Server, and AutoSync.Always reads it back after each
         /// submit, so any ID set before an insert is ignored and then overwritten.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
