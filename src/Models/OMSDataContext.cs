@@ -513,8 +513,8 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// STypeID_ is a mapped column whose setter raises no PropertyChanging or PropertyChanged.
-		/// It has no partial hooks either, so a change to it alone is not announced to subscribers.
+		/// STypeID_ is a mapped column whose setter raises PropertyChanging and PropertyChanged.
+		/// It has no partial hooks, so only those event subscribers hear of a change to it.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_STypeID_", DbType="VarChar(100)")]
 		public string STypeID_
@@ -527,7 +527,9 @@ namespace EVTAVIA.Models
 			{
 				if ((this._STypeID_ != value))
 				{
+					this.SendPropertyChanging();
 					this._STypeID_ = value;
+					this.SendPropertyChanged("STypeID_");
 				}
 			}
 		}
