@@ -67,17 +67,25 @@ namespace EVTAVIA.Models
 		[Column(Storage="_posid", DbType="Int")]
 		public int? posid {
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get;
+			get {
+				return this._posid;
+			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set;
+			set {
+				this._posid = value;
+			}
 		}
 
 		[Column(Storage="_pid", DbType="Int")]
 		public int? pid {
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get;
+			get {
+				return this._pid;
+			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set;
+			set {
+				this._pid = value;
+			}
 		}
 
 		[Column(Storage="_shortcut", DbType="VarChar(100)")]
