@@ -45,7 +45,7 @@ namespace EVTAVIA.Models
         }
 
         // Properties
-        [Column(AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, Storage="_ID")]
+        [Column(AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, IsPrimaryKey=true, Storage="_ID")]
         public int ID
         {
             // The key is database generated. Whatever is assigned before insert is not written,
