@@ -20,10 +20,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns this identity on insert and it is re-read after each submit. A
+		/// The database assigns this identity on insert and it is read back after the insert. A
 		/// value set beforehand is not sent.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ploytypeid", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ploytypeid", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ploytypeid
 		{
 			get
