@@ -30,7 +30,7 @@ namespace EVTAVIA.Models
 		/// Column Id, exposed as EventLogId, is a database-assigned Decimal(18,0) identity that is
 		/// re-read after each submit.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", Name="Id", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", Name="Id", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal EventLogId
 		{
 			get
