@@ -20,9 +20,13 @@ namespace EVTAVIA.Models
 		[Column(Storage="_IfReData", DbType="Int")]
 		public int? IfReData {
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get;
+			get {
+				return this._IfReData;
+			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set;
+			set {
+				this._IfReData = value;
+			}
 		}
 
 		[Column(Storage="_stypeid", DbType="VarChar(50)")]
