@@ -23,9 +23,9 @@ namespace EVTAVIA.Models
 
         /// <summary>
         /// The database assigns Id on insert, so any value set before SubmitChanges is not stored;
-        /// AutoSync.Always reads the generated number back into _Id afterwards.
+        /// AutoSync.OnInsert reads the generated number back into _Id afterwards.
         /// </summary>
-        [Column(Storage = "_Id", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [Column(Storage = "_Id", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int Id
         {
             get
