@@ -59,7 +59,7 @@ namespace EVTAVIA.Models
 		/// value set before insert is not what gets stored. Decimal(10,0) holds whole numbers up to
 		/// 9,999,999,999.
 		/// </summary>
-		[Column(Storage="_BillNumberId", AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[Column(Storage="_BillNumberId", AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal BillNumberId
 		{
 			get
