@@ -20,10 +20,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns this identity. AutoSync.Always reloads it after a write, so a value
+		/// The database assigns this identity. AutoSync.OnInsert reloads it after an insert, so a value
 		/// set in code is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Templateid", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Templateid", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Templateid
 		{
 			get
