@@ -232,7 +232,7 @@ namespace EVTAVIA.Models
 		/// Stored as VarChar(50), which is non-Unicode. Characters outside the database code page
 		/// may be stored as substitutes. The same applies to every VarChar column in this class.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_typeId", DbType="VarChar(50)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_typeId", DbType="VarChar(50)", IsPrimaryKey=true)]
 		public string typeId
 		{
 			get
