@@ -36,7 +36,7 @@ namespace EVTAVIA
         /// NOT NULL with scale 0 matches a non-nullable decimal. An unset value saves as 0, and
         /// fractional digits are not kept.
         /// </summary>
-        [Column(Storage="_BillNumberId", DbType="Decimal(18,0) NOT NULL")]
+        [Column(Storage="_BillNumberId", DbType="Decimal(18,0) NOT NULL", IsPrimaryKey=true)]
         public decimal BillNumberId
         {
             get
