@@ -4,9 +4,9 @@ namespace EVTAVIA
 	using System.Data.Linq.Mapping;
 	
 	/// <summary>
-	/// This type maps to dbo.retailBill, but no member is marked IsPrimaryKey. LINQ to SQL
-	/// therefore tracks no identity for these rows. Inserts go through, but SubmitChanges refuses
-	/// to update or delete rows of this type. The class does not raise property-change events
+	/// This type maps to dbo.retailBill, and ID is marked IsPrimaryKey. LINQ to SQL
+	/// therefore tracks identity for these rows by ID, and SubmitChanges can insert,
+	/// update and delete rows of this type. The class does not raise property-change events
 	/// either, so any change tracking compares each property against a snapshot taken when the row
 	/// was attached.
 	/// </summary>
@@ -462,7 +462,7 @@ namespace EVTAVIA
 		/// setting it before an insert has no effect. AutoSync.Always reads it back after every
 		/// insert and update, so the in-memory value follows the stored one.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
