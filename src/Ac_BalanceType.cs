@@ -3,8 +3,8 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA
 {
     /// <summary>
-    /// No member is marked IsPrimaryKey, so LINQ to SQL can query this table but throws on insert,
-    /// update or delete through SubmitChanges.
+    /// BtId is marked IsPrimaryKey, so LINQ to SQL can insert, update and delete these rows
+    /// through SubmitChanges.
     /// </summary>
     [Table(Name = "dbo.Ac_BalanceType")]
     public class Ac_BalanceType
@@ -25,7 +25,7 @@ namespace EVTAVIA
         /// The database fills BtId from its identity, and AutoSync.Always reads it back after a
         /// submit, so a value set here is never written.
         /// </summary>
-        [Column(Storage = "_BtId", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [Column(Storage = "_BtId", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int BtId
         {
             get

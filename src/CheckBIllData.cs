@@ -6,8 +6,8 @@ using System.Linq.Expressions;
 namespace EVTAVIA
 {
 	/// <summary>
-	/// Maps dbo.CheckBIllData. No member is marked IsPrimaryKey, so LINQ to SQL refuses to insert,
-	/// update or delete these rows through the DataContext. They can only be read through queries.
+	/// Maps dbo.CheckBIllData. id is marked IsPrimaryKey, so LINQ to SQL can insert,
+	/// update and delete these rows through the DataContext.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CheckBIllData")]
 	public class CheckBIllData
@@ -57,7 +57,7 @@ namespace EVTAVIA
 		/// The database assigns this identity. IsDbGenerated keeps any value set here out of an
 		/// INSERT, and AutoSync.Always copies the generated value back after a submit.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int id
 		{
 			get

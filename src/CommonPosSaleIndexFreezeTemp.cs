@@ -81,7 +81,7 @@ namespace EVTAVIA
 		/// The identity is never included in the INSERT. Its value is readable only after
 		/// SubmitChanges has synced it back into _PosVchCode.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PosVchCode", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PosVchCode", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int PosVchCode
 		{
 			get

@@ -49,10 +49,10 @@ namespace EVTAVIA
 		}
 
         /// <summary>
-        /// The identity value is database-generated and copied back on insert. The column is not
-        /// marked IsPrimaryKey, so change tracking on this class is not available.
+        /// The identity value is database-generated and copied back on insert. The column is
+        /// marked IsPrimaryKey, so LINQ to SQL tracks rows of this class by it.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_SysID", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_SysID", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int SysID
         {
             get

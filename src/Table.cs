@@ -14,8 +14,8 @@ namespace EVTAVIA
 	{
 		
 		/// <summary>
-		/// No member of this class carries IsPrimaryKey, so LINQ to SQL can query these rows but
-		/// refuses to insert, update or delete them through the DataContext. Each property finds
+		/// ploytypeid carries IsPrimaryKey, so LINQ to SQL can insert, update and delete these rows
+		/// through the DataContext. Each property finds
 		/// its field by the Storage string, so renaming a field means changing that string too, or
 		/// the mapping fails at run time.
 		/// </summary>
@@ -469,7 +469,7 @@ namespace EVTAVIA
         /// <summary>
         /// 自增Id
         /// </summary>		
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ploytypeid", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ploytypeid", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int ploytypeid
         {
             get
@@ -597,8 +597,8 @@ namespace EVTAVIA
     }
 
     /// <summary>
-    /// No member is marked IsPrimaryKey, so log rows can be queried but not written through the
-    /// DataContext. Id is an identity value read back by AutoSync.
+    /// Id is marked IsPrimaryKey, so log rows can be written through the DataContext. Id is an
+    /// identity value read back by AutoSync.
     /// </summary>
     [global::System.Data.Linq.Mapping.TableAttribute(Name = "dbo.Plug_EventLog")]
     public class Plug_EventLog
@@ -616,7 +616,7 @@ namespace EVTAVIA
 
         private char _Deleted;
 
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Id", AutoSync = AutoSync.Always, DbType = "Decimal(18,0) NOT NULL IDENTITY", IsDbGenerated = true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Id", AutoSync = AutoSync.Always, DbType = "Decimal(18,0) NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public decimal Id
         {
             get

@@ -6,7 +6,7 @@ using System.Linq.Expressions;
 namespace EVTAVIA
 {
 	/// <summary>
-	/// Without an IsPrimaryKey member, LINQ to SQL treats this table as read-only.
+	/// Templateid is marked IsPrimaryKey, so LINQ to SQL can write this table.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TemplateTable")]
 	public class TemplateTable
@@ -28,7 +28,7 @@ namespace EVTAVIA
 		/// The database assigns this on insert, so a value set beforehand is not sent.
 		/// AutoSync.Always reads it back after each insert and update.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Templateid", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Templateid", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Templateid
 		{
 			get

@@ -350,7 +350,7 @@ namespace EVTAVIA.Models
 		/// value set here is not sent on insert. AutoSync.Always reads the column back after both
 		/// insert and update, so whatever the caller set is overwritten by the stored value.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get

@@ -34,7 +34,7 @@ namespace EVTAVIA.Models
         /// <summary>
         /// Identity value assigned by the database and copied back after SubmitChanges.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Num", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Num", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int Num
         {
             get { return this._Num; }

@@ -4,8 +4,8 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
     /// <summary>
-    /// Maps dbo.Belrator_UpdateReasonType, the list of reasons for an address change. No column is
-    /// marked IsPrimaryKey, so rows are read-only to change tracking.
+    /// Maps dbo.Belrator_UpdateReasonType, the list of reasons for an address change. Nub is
+    /// marked IsPrimaryKey, so change tracking can insert, update and delete rows.
     /// </summary>
     [global::System.Data.Linq.Mapping.TableAttribute(Name = "dbo.Belrator_UpdateReasonType")]
     public class Belrator_UpdateReasonType
@@ -22,7 +22,7 @@ namespace EVTAVIA.Models
         /// <summary>
         /// Identity value written back after insert through AutoSync.Always.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Nub", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Nub", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int Nub
         {
             get { return this._Nub; }

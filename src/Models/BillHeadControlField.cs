@@ -6,8 +6,8 @@ namespace EVTAVIA.Models
 
     /// <summary>
     /// There is no change notification here, so the DataContext keeps a copy of each loaded row to
-    /// compare. No column is marked as primary key, so LINQ to SQL can read rows but cannot insert,
-    /// update or delete them.
+    /// compare. ID is marked as primary key, so LINQ to SQL can insert, update
+    /// and delete rows.
     /// </summary>
     [Table(Name="dbo.BillHeadControlField")]
     public class BillHeadControlField
@@ -23,7 +23,7 @@ namespace EVTAVIA.Models
         /// <summary>
         /// AutoSync.Always reloads this generated value after each insert and update.
         /// </summary>
-        [Column(Storage="_ID", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+        [Column(Storage="_ID", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public decimal ID
         {
             get { return this._ID; }

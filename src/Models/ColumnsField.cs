@@ -30,7 +30,7 @@ namespace EVTAVIA.Models
 		/// and update, so the value set before SubmitChanges is replaced by the one the database
 		/// assigns.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal ID
 		{
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

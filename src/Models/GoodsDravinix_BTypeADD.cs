@@ -5,8 +5,8 @@ namespace EVTAVIA.Models
 	using System.Linq.Expressions;
 
 	/// <summary>
-	/// Mapped to dbo.GoodsDravinix_BTypeADD. No member carries IsPrimaryKey, so LINQ to SQL can read
-	/// rows but cannot update or delete them through change tracking.
+	/// Mapped to dbo.GoodsDravinix_BTypeADD. Num carries IsPrimaryKey, so LINQ to SQL can update
+	/// and delete rows through change tracking.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BTypeADD")]
 	public class GoodsDravinix_BTypeADD
@@ -62,7 +62,7 @@ namespace EVTAVIA.Models
 		/// Identity column. IsDbGenerated keeps it out of INSERT statements, and AutoSync.Always
 		/// copies the server value back after submit.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get

@@ -7,7 +7,7 @@ namespace EVTAVIA.Models
 {
 	/// <summary>
 	/// Maps dbo.GoodsDravinix_BillCode_Seed, one counter row per combination of bill type, store,
-	/// warehouse, staff and date. No primary key is mapped, so rows cannot be updated through a
+	/// warehouse, staff and date. _ID is mapped as primary key, so rows can be updated through a
 	/// DataContext with this type.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BillCode_Seed")]
@@ -42,7 +42,7 @@ namespace EVTAVIA.Models
 		/// The column name is bracketed because it begins with an underscore. Identity values come
 		/// from the database and are synced back after insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="[_ID]", Storage="__ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="[_ID]", Storage="__ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public int _ID
 		{
 			get
@@ -179,9 +179,9 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// A rowversion changed by SQL Server on every write to the row. IsVersion would normally
-		/// drive concurrency checks, but with no mapped primary key LINQ to SQL cannot issue
-		/// updates for this type, so concurrent increments of Seed are not guarded here.
+		/// A rowversion changed by SQL Server on every write to the row. IsVersion makes LINQ to SQL
+		/// compare it when it updates a row by its primary key, so concurrent increments of Seed
+		/// are guarded.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DBTimesTamp", AutoSync=AutoSync.Always, DbType="rowversion NOT NULL", CanBeNull=false, IsDbGenerated=true, IsVersion=true, UpdateCheck=UpdateCheck.Never)]
 		public System.Data.Linq.Binary DBTimesTamp

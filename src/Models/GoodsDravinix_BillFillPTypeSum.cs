@@ -6,7 +6,7 @@ namespace EVTAVIA.Models
 {
 	/// <summary>
 	/// Maps dbo.GoodsDravinix_BillFillPTypeSum, linking a filled bill, its check bill, goods and
-	/// source to batch numbers. Without a mapped key it can be read and inserted but not updated
+	/// source to batch numbers. Num is the mapped key, so it can be read, inserted and updated
 	/// through LINQ to SQL.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BillFillPTypeSum")]
@@ -29,7 +29,7 @@ namespace EVTAVIA.Models
 		{
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get

@@ -74,7 +74,7 @@ namespace EVTAVIA.Models {
         /// update. Any value set before SubmitChanges is therefore overwritten. A new object reads
         /// 0 until it is submitted, so 0 cannot be used to tell rows apart before insert.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public int Num {
             get {
                 return this._Num;
@@ -91,8 +91,8 @@ namespace EVTAVIA.Models {
         /// <summary>
         /// BillNumberID is the only string column declared NOT NULL, and CanBeNull=false matches
         /// that. A null here fails at SubmitChanges with a database error, not when the property is
-        /// set. No column is marked IsPrimaryKey, so a DataContext treats this entity as read-only:
-        /// it can be queried, but inserts, updates and deletes through the table throw.
+        /// set. Num is marked IsPrimaryKey, so a DataContext can insert, update
+        /// and delete rows through the table.
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberID", DbType="VarChar(100) NOT NULL", CanBeNull=false)]
         public string BillNumberID {

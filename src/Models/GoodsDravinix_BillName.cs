@@ -6,8 +6,8 @@ namespace EVTAVIA.Models
 	using System;
 
 	/// <summary>
-	/// Mapped to dbo.GoodsDravinix_BillName. No member carries IsPrimaryKey, so LINQ to SQL treats
-	/// these rows as read-only: it can query them, but it has no key for updating or deleting them.
+	/// Mapped to dbo.GoodsDravinix_BillName. SysID carries IsPrimaryKey, so LINQ to SQL can
+	/// update and delete these rows by it.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BillName")]
 	public class GoodsDravinix_BillName
@@ -58,7 +58,7 @@ namespace EVTAVIA.Models
 		/// With IsDbGenerated, the identity value comes from the server and is not sent on insert.
 		/// AutoSync.Always reads it back after each submit.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SysID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SysID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public int SysID
 		{
 			get

@@ -360,7 +360,7 @@ namespace EVTAVIA.Models {
 		/// ignored; AutoSync.Always reloads it from the database after insert and update, so it is
 		/// only meaningful once the row has been submitted.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID {
 			get {
 				return this._ID;

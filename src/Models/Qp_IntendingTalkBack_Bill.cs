@@ -1,8 +1,8 @@
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// No member is marked IsPrimaryKey, so a DataContext can query rows through this class but
-	/// refuses to insert, update or delete them.
+	/// BillNumberId is marked IsPrimaryKey, so a DataContext can insert, update and delete rows
+	/// through this class.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.Table(Name="dbo.Qp_IntendingTalkBack_Bill")]
 	public class Qp_IntendingTalkBack_Bill
@@ -35,7 +35,7 @@ namespace EVTAVIA.Models
 		/// setter is skipped when rows load. Decimal(18,0) holds whole numbers of up to 18 digits,
 		/// and a new object starts at 0.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.Column(Storage="_BillNumberId", DbType="Decimal(18,0) NOT NULL")]
+		[global::System.Data.Linq.Mapping.Column(Storage="_BillNumberId", DbType="Decimal(18,0) NOT NULL", IsPrimaryKey=true)]
 		public decimal BillNumberId
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -8,9 +8,8 @@ namespace EVTAVIA.Models
 	/// <summary>
 	/// Each instance maps to one row of dbo.retailBill through LINQ to SQL attribute mapping. The
 	/// class does not implement INotifyPropertyChanging, so a DataContext tracking it keeps a
-	/// snapshot copy of every loaded row and compares field by field on SubmitChanges. No column
-	/// carries IsPrimaryKey, and LINQ to SQL treats a type without a key as read-only, so inserts,
-	/// updates and deletes through the context are not tracked for it.
+	/// snapshot copy of every loaded row and compares field by field on SubmitChanges. ID
+	/// carries IsPrimaryKey, so inserts, updates and deletes through the context are tracked by it.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.retailBill")]
 	public class retailBill
@@ -429,7 +428,7 @@ namespace EVTAVIA.Models
 		/// value set in code is not sent on insert. AutoSync.Always makes LINQ to SQL read the
 		/// column back after both insert and update, which overwrites whatever the property held.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
