@@ -308,7 +308,7 @@ CREATE TABLE IF NOT EXISTS dbo.belrator_pricetype (
     comment varchar(150),
     isdiscount varchar(100)
 );
--- PriceTypeConfig (src/EVTAVIA.3.cs)
+-- PriceTypeConfig (src/EVTAVIA.PriceAndProduct.cs)
 CREATE TABLE IF NOT EXISTS dbo.pricetypeconfig (
     pricetype varchar(30),
     isenable int,
@@ -495,7 +495,7 @@ CREATE TABLE IF NOT EXISTS dbo.belrator_eright (
     rstate varchar(100),
     xiwamaxtime varchar(100)
 );
--- Belrator_LimitGroup (src/EVTAVIA.6.cs)
+-- Belrator_LimitGroup (src/EVTAVIA.Belrator_LimitGroup.cs)
 CREATE TABLE IF NOT EXISTS dbo.belrator_limitgroup (
     num serial,
     id varchar(100),
@@ -505,7 +505,7 @@ CREATE TABLE IF NOT EXISTS dbo.belrator_limitgroup (
     comment varchar(150),
     xiwamaxtime varchar(1000)
 );
--- Belrator_LimitGroupSet (src/EVTAVIA.6.cs)
+-- Belrator_LimitGroupSet (src/EVTAVIA.Belrator_LimitGroup.cs)
 CREATE TABLE IF NOT EXISTS dbo.belrator_limitgroupset (
     num bigserial,
     limitid varchar(120),
@@ -651,7 +651,7 @@ CREATE TABLE IF NOT EXISTS dbo.belrator_ptypeunits (
     isdefault varchar(150),
     comment varchar(150)
 );
--- UpperLowLimit (src/evtavia.2.designer.cs)
+-- UpperLowLimit (src/EVTAVIA.UnitAndUserConfig.designer.cs)
 CREATE TABLE IF NOT EXISTS dbo.upperlowlimit (
     ptypeid varchar(50),
     ktypeid varchar(50),
@@ -677,7 +677,7 @@ CREATE TABLE IF NOT EXISTS dbo.btype_picture (
     filename varchar(200),
     type varchar(50)
 );
--- Belrator_Latitude (src/EVTAVIA.6.cs)
+-- Belrator_Latitude (src/EVTAVIA.Belrator_LimitGroup.cs)
 CREATE TABLE IF NOT EXISTS dbo.belrator_latitude (
     btypeid varchar(150),
     longitude varchar(150),
