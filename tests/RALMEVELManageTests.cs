@@ -178,6 +178,13 @@ namespace EVTAVIA.Tests
             Assert.NotEqual("1", S(before, "span"));
             Assert.Equal("true", await Call("UpdateRALMEVELRightsSetting", ("datastr", Admin + ":" + prog + "=1")));
             Assert.Equal("1", S(Rows(await Call("GetRALMEVELRightsTableList", ("page", "1"), ("pagesize", "1")))[0], "span"));
+            // signed in but without a session, from the oList page: the rights are still the signed-in account's, not a named one's
+            Site.Sql("INSERT INTO dbo.wl_md_userlimits (loginid, loginname) VALUES ($1, $1) ON CONFLICT DO NOTHING", Admin);
+            var noSession = Site.Client();
+            await Site.Post(noSession, "/Login/Login", ("account", Admin), ("password", "pw"), ("isApple", "0"));
+            noSession.DefaultRequestHeaders.Referrer = new Uri(Site.Url + "/oList/oList.aspx");
+            var fromList = await Site.Post(noSession, "/RALMEVELManage/GetRALMEVELRightsTableList", ("page", "1"), ("pagesize", "1"), ("loginName", "nobody" + R));
+            Assert.Equal("1", S(Rows(await fromList.Content.ReadAsStringAsync())[0], "span"));
             Assert.Equal("数据格式错误", await Call("UpdateRALMEVELRightsSetting", ("datastr", Admin + ":" + prog + "=2")));
         }
 
@@ -458,6 +465,8 @@ namespace EVTAVIA.Tests
         [Fact]
         public async Task TagsAreNamedUniquelyLinkedAndDeleted()
         {
+            Site.Sql("UPDATE dbo.wl_md_tags SET deleted = 1");
+            Assert.Equal(new[] { "新品", "热销", "促销" }, Rows(await Call("GetTagsTableList", ("page", "1"), ("pagesize", "10"))).Select(r => S(r, "name")));
             string name = "tag" + R;
             Assert.Equal("true", await Call("SaveTags", ("id", "0"), ("name", name)));
             Assert.Equal("标签名称已存在", await Call("SaveTags", ("id", "0"), ("name", name)));
@@ -498,6 +507,7 @@ namespace EVTAVIA.Tests
             (string, string)[] query = { ("loginUser", ""), ("uploadliginid", ""), ("shnehezt", ""), ("uploadzt", ""), ("stardate", ""), ("enddate", ""), ("customerId", c), ("pagesize", "10"), ("page", "1") };
             var row = Rows(await Call("GetModifyCustomerList", query))[0];
             Assert.Equal("未审核", S(row, "shenheInstate"));
+            Assert.Equal("1", S(row, "span"));
             string nub = S(row, "nub");
             Assert.Equal("true", await Call("UpdateBtypeModify", ("typeid", nub), ("sname", "钱"), ("mobile", "139"), ("Lskey", "2"), ("Remark", "搬迁")));
             Assert.Equal("true", await Call("Reviewed", ("btypeid", nub)));

@@ -111,9 +111,11 @@ namespace EVTAVIA.BLL
     /// <summary>商品标签（dbo.wl_md_tags；typeid 为关联的商品，photo 为 ~/Belrator_Upimg/ 下的图片）</summary>
     public class EVTAVIA_Md_TagsMgt
     {
+        /// <summary>还没有标签时返回不含表的 DataSet（调用方据此加入默认标签）</summary>
         public DataSet GetTagsTableList(out int sum, int pagesize, int page)
         {
-            return Db.Page("SELECT id, name, idvalue, typeid, photo, creator FROM dbo.wl_md_tags WHERE deleted = 0 ORDER BY idvalue, id", out sum, pagesize, page);
+            DataSet ds = Db.Page("SELECT id, name, idvalue, typeid, photo, creator FROM dbo.wl_md_tags WHERE deleted = 0 ORDER BY idvalue, id", out sum, pagesize, page);
+            return sum > 0 ? ds : new DataSet();
         }
 
         /// <summary>没有标签时加入默认标签</summary>

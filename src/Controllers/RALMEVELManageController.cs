@@ -433,13 +433,13 @@ namespace EVTAVIA.Controllers
                 {
                     if (check == "s")
                     {
-                        bllLink.Delall(wxclient[1]);//新增时先删相关所有客户，防止重复
+                        bllLink.Delall(wxclient[0]);//新增时先删相关所有客户，防止重复
                     }
                     for (int i = 0; i < wxclient.Length; i++)
                     {
                         if (i > 0)
                         {
-                            bllLink.AddNew(wxclient[1], wxclient[i], "WL");
+                            bllLink.AddNew(wxclient[0], wxclient[i], "WL");
                         }
                     }
                 }
@@ -568,7 +568,7 @@ namespace EVTAVIA.Controllers
             else if (Request.UrlReferrer != null && Request.UrlReferrer.AbsolutePath.IndexOf("/oList/oList.aspx") >= 0)
             {
                 EVTAVIA.BLL.W_Sys_User userbll = new EVTAVIA.BLL.W_Sys_User();
-                int useid = userbll.GetUseId(Fun.GetRequestString("loginName"));
+                int useid = userbll.GetUseId(LoginName);
                 userinfo.UserLoginName = EVTAVIA.BLL.User.GetUserInfoByUserId(useid).UserLoginName;
             }
             int sum = 0;
@@ -2226,9 +2226,9 @@ namespace EVTAVIA.Controllers
             DataSet ds = bll.GetTagsTableList(out sum, pagesize, page);
 
             DatanewTFoot Df = new DatanewTFoot();
-            ds.Tables[0].Columns.Add("span");
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
+                ds.Tables[0].Columns.Add("span");
                 ds.Tables[0].Rows[0]["span"] = sum;
             }
             else if (ds == null || ds.Tables.Count == 0)
@@ -2238,9 +2238,9 @@ namespace EVTAVIA.Controllers
                 ds = bll.GetTagsTableList(out sum, pagesize, page);
 
                 DatanewTFoot Df2 = new DatanewTFoot();
-                ds.Tables[0].Columns.Add("span");
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
+                    ds.Tables[0].Columns.Add("span");
                     ds.Tables[0].Rows[0]["span"] = sum;
                 }
             }
@@ -2450,9 +2450,10 @@ namespace EVTAVIA.Controllers
             DataSet ds = bll.GetModifyCustomerList(uploadliginid, shnehezt, uploadzt, stardate, enddate,customerId, out sum, pagesize, page);
 
             ds.Tables[0].Columns.Add("shenheInstate", Type.GetType("System.String"));
+            ds.Tables[0].Columns.Add("span");
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
-                ds.Tables[0].Rows[0]["shenheInstate"] = sum;
+                ds.Tables[0].Rows[0]["span"] = sum;
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
                     ds.Tables[0].Rows[i]["shenheInstate"] = bll.PublicPages(Convert.ToInt32(ds.Tables[0].Rows[i]["ShenheState"]), 1);
