@@ -217,6 +217,7 @@ namespace EVTAVIA.Tests
             var xls = await c.GetAsync("/DataQuery/GetExcelData?loginId=L" + R);
             Assert.Equal("application/vnd.ms-excel", xls.Content.Headers.ContentType.MediaType);
             Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, (await xls.Content.ReadAsByteArrayAsync()).Take(4).ToArray());
+            Assert.False(File.Exists(Path.Combine(SiteDir(), "ExcelDownload", "商机表.xls")));
             Assert.Empty(await (await c.GetAsync("/DataQuery/GetExcelData?loginId=nobody" + R)).Content.ReadAsByteArrayAsync());
         }
 
@@ -348,6 +349,8 @@ namespace EVTAVIA.Tests
 
             var stock = Inner(await Json(c, "GetPtypeStock", ("cusid", "V1" + R), ("pageSize", "10"), ("page", "1")));
             Assert.Equal(new[] { "7" }, Col(stock, "qty"));
+            Assert.Equal(new byte[] { 0xD0, 0xCF }, (await c.GetByteArrayAsync("/DataQuery/GetExcelPtypeStock?pageSize=10&page=1&cusid=V1" + R)).Take(2).ToArray());
+            Assert.Empty(await c.GetByteArrayAsync("/DataQuery/GetExcelPtypeStock?pageSize=10&page=1&cusid=V2" + R));
         }
     }
 }

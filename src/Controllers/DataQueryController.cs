@@ -859,6 +859,7 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
             var url = "/ExcelDownload/" + "商机表.xls";
             FileStream fs1 = new FileStream(Server.MapPath(url), FileMode.Open);
@@ -871,12 +872,12 @@ namespace EVTAVIA.Controllers
             string filename = "商机表.xls";//客户端保存的文件名
             Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(filename, System.Text.Encoding.UTF8));
             Response.BinaryWrite(bytes);
-            Response.End();
             var path1 = Server.MapPath("~/ExcelDownload/商机表.xls");
             if ((System.IO.File.Exists(path1)))
             {
                 System.IO.File.Delete(path1);
             }
+            Response.End();
 
             return null;
         }
@@ -1005,6 +1006,7 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
             var url = "/ExcelDownload/" + "考勤统计.xls";
             FileStream fs1 = new FileStream(Server.MapPath(url), FileMode.Open);
@@ -1017,12 +1019,12 @@ namespace EVTAVIA.Controllers
             string filename = "考勤统计.xls";//客户端保存的文件名
             Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(filename, System.Text.Encoding.UTF8));
             Response.BinaryWrite(bytes);
-            Response.End();
             var path1 = Server.MapPath("~/ExcelDownload/考勤统计.xls");
             if ((System.IO.File.Exists(path1)))
             {
                 System.IO.File.Delete(path1);
             }
+            Response.End();
 
             return null;
         }
@@ -1097,6 +1099,7 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
             var url = "/ExcelDownload/" + "签到统计.xls";
             FileStream fs1 = new FileStream(Server.MapPath(url), FileMode.Open);
@@ -1109,12 +1112,12 @@ namespace EVTAVIA.Controllers
             string filename = "签到统计.xls";//客户端保存的文件名
             Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(filename, System.Text.Encoding.UTF8));
             Response.BinaryWrite(bytes);
-            Response.End();
             var path1 = Server.MapPath("~/ExcelDownload/签到统计.xls");
             if ((System.IO.File.Exists(path1)))
             {
                 System.IO.File.Delete(path1);
             }
+            Response.End();
 
             return null;
         }
@@ -1186,6 +1189,7 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
             var url = "/ExcelDownload/" + "员工考勤计算统计.xls";
             FileStream fs1 = new FileStream(Server.MapPath(url), FileMode.Open);
@@ -1198,12 +1202,12 @@ namespace EVTAVIA.Controllers
             string filename = "员工考勤计算统计.xls";//客户端保存的文件名
             Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(filename, System.Text.Encoding.UTF8));
             Response.BinaryWrite(bytes);
-            Response.End();
             var path1 = Server.MapPath("~/ExcelDownload/员工考勤计算统计.xls");
             if ((System.IO.File.Exists(path1)))
             {
                 System.IO.File.Delete(path1);
             }
+            Response.End();
 
             return null;
         }
@@ -1315,6 +1319,7 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
             var url = "/ExcelDownload/" + "名片統計.xls";
             FileStream fs1 = new FileStream(Server.MapPath(url), FileMode.Open);
@@ -1327,12 +1332,12 @@ namespace EVTAVIA.Controllers
             string filename = "名片統計.xls";//客户端保存的文件名
             Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(filename, System.Text.Encoding.UTF8));
             Response.BinaryWrite(bytes);
-            Response.End();
             var path1 = Server.MapPath("~/ExcelDownload/名片統計.xls");
             if ((System.IO.File.Exists(path1)))
             {
                 System.IO.File.Delete(path1);
             }
+            Response.End();
 
             return null;
         }
@@ -1360,6 +1365,7 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
             var url = "/ExcelDownload/" + "名片管理.xls";
             FileStream fs1 = new FileStream(Server.MapPath(url), FileMode.Open);
@@ -1372,12 +1378,12 @@ namespace EVTAVIA.Controllers
             string filename = "名片管理.xls";//客户端保存的文件名
             Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(filename, System.Text.Encoding.UTF8));
             Response.BinaryWrite(bytes);
-            Response.End();
             var path1 = Server.MapPath("~/ExcelDownload/名片管理.xls");
             if ((System.IO.File.Exists(path1)))
             {
                 System.IO.File.Delete(path1);
             }
+            Response.End();
 
             return null;
         }
@@ -1461,6 +1467,7 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
             var url = "/ExcelDownload/" + "打卡记录.xls";
             FileStream fs1 = new FileStream(Server.MapPath(url), FileMode.Open);
@@ -1530,7 +1537,7 @@ namespace EVTAVIA.Controllers
             Data_QueryDAO ptypestock = new Data_QueryDAO();
             try
             {
-                DataTable avgtable = ptypestock.GetPtypeStockInfoByLoginId();
+                DataTable avgtable = ptypestock.GetPtypeStockInfoByLoginId(StartTime, EndTime, cusid, empid);
                 if (avgtable.Rows.Count > 0)
                 {
                     var path = Server.MapPath("/ExcelDownload/" + "客户产品库存.xls");//设置路径
@@ -1548,6 +1555,7 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
             var url = "/ExcelDownload/" + "客户产品库存.xls";
             FileStream fs1 = new FileStream(Server.MapPath(url), FileMode.Open);
@@ -1560,12 +1568,12 @@ namespace EVTAVIA.Controllers
             string filename = "客户产品库存.xls";//客户端保存的文件名
             Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(filename, System.Text.Encoding.UTF8));
             Response.BinaryWrite(bytes);
-            Response.End();
             var path1 = Server.MapPath("~/ExcelDownload/客户产品库存.xls");
             if ((System.IO.File.Exists(path1)))
             {
                 System.IO.File.Delete(path1);
             }
+            Response.End();
 
             return null;
         }
@@ -1683,6 +1691,7 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
             var url = "/ExcelDownload/" + "客户签到统计.xls";
             FileStream fs1 = new FileStream(Server.MapPath(url), FileMode.Open);
@@ -1695,12 +1704,12 @@ namespace EVTAVIA.Controllers
             string filename = "客户签到统计.xls";//客户端保存的文件名
             Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(filename, System.Text.Encoding.UTF8));
             Response.BinaryWrite(bytes);
-            Response.End();
             var path1 = Server.MapPath("~/ExcelDownload/客户签到统计.xls");
             if ((System.IO.File.Exists(path1)))
             {
                 System.IO.File.Delete(path1);
             }
+            Response.End();
 
             return null;
         }
@@ -1780,6 +1789,7 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
             var url = "/ExcelDownload/" + "客戶滙報.xls";
             FileStream fs1 = new FileStream(Server.MapPath(url), FileMode.Open);
@@ -1792,12 +1802,12 @@ namespace EVTAVIA.Controllers
             string filename = "客戶滙報.xls";//客户端保存的文件名
             Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(filename, System.Text.Encoding.UTF8));
             Response.BinaryWrite(bytes);
-            Response.End();
             var path1 = Server.MapPath("~/ExcelDownload/客戶滙報.xls");
             if ((System.IO.File.Exists(path1)))
             {
                 System.IO.File.Delete(path1);
             }
+            Response.End();
 
             return null;
         }
@@ -1928,6 +1938,7 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
             var url = "/ExcelDownload/" + "销售单签收高低点统计.xls";
             FileStream fs1 = new FileStream(Server.MapPath(url), FileMode.Open);
@@ -1940,12 +1951,12 @@ namespace EVTAVIA.Controllers
             string filename = "销售单签收高低点统计.xls";//客户端保存的文件名
             Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(filename, System.Text.Encoding.UTF8));
             Response.BinaryWrite(bytes);
-            Response.End();
             var path1 = Server.MapPath("~/ExcelDownload/销售单签收高低点统计.xls");
             if ((System.IO.File.Exists(path1)))
             {
                 System.IO.File.Delete(path1);
             }
+            Response.End();
             return null;
         }
 
@@ -1997,6 +2008,7 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception ex)
             {
+                throw;
             }
             var url = "/ExcelDownload/" + "销售单签收高低点统计单据详细.xls";
             FileStream fs1 = new FileStream(Server.MapPath(url), FileMode.Open);
@@ -2009,12 +2021,12 @@ namespace EVTAVIA.Controllers
             string filename = "销售单签收高低点统计单据详细.xls";//客户端保存的文件名
             Response.AddHeader("Content-Disposition", "attachment;filename=" + HttpUtility.UrlEncode(filename, System.Text.Encoding.UTF8));
             Response.BinaryWrite(bytes);
-            Response.End();
             var path1 = Server.MapPath("~/ExcelDownload/销售单签收高低点统计单据详细.xls");
             if ((System.IO.File.Exists(path1)))
             {
                 System.IO.File.Delete(path1);
             }
+            Response.End();
 
             return null;
         }

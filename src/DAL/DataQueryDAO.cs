@@ -403,11 +403,14 @@ namespace EVTAVIA.DAL
         }
 
         // ---------- 客户产品库存
-        public DataTable GetPtypeStockInfoByLoginId() { return PtypeStock(new SqlWhere()); }
+        public DataTable GetPtypeStockInfoByLoginId(string StartTime, string EndTime, string cusid, string empid)
+        {
+            return PtypeStock(Dates("h.billdate", StartTime, EndTime).And("h.btypeid_ = ?", cusid).And("h.loginid = ?", empid));
+        }
 
         public string GetPtypeStockInfoByLoginId(string StartTime, string EndTime, string cusid, string empid, int pageSize, int page)
         {
-            return DaoUtil.Paged(PtypeStock(Dates("h.billdate", StartTime, EndTime).And("h.btypeid_ = ?", cusid).And("h.loginid = ?", empid)), pageSize, page);
+            return DaoUtil.Paged(GetPtypeStockInfoByLoginId(StartTime, EndTime, cusid, empid), pageSize, page);
         }
 
         private DataTable PtypeStock(SqlWhere w)
